@@ -1,0 +1,223 @@
+/*
+ * Stand-in for the native engine. It does none of the engine's work: each entry point that
+ * PInvokeCalls declares only records its name and arguments, writes the exception handle queued by
+ * engine_throw (else 0) and returns the value queued by engine_return, engine_return_float or
+ * engine_return_string (else 0, 0.0 or NULL). Queued values serve the next call only. The control
+ * exports at the end let the example and the tests queue answers and read what arrived.
+ */
+#include <stdint.h>
+#include <stdlib.h>
+#include <string.h>
+
+#define EXPORT __attribute__((visibility("default")))
+#define MAX_ARGS 16
+
+static const char* last_call;
+static int64_t args[MAX_ARGS];
+static double float_args[MAX_ARGS];
+static uint16_t* string_args[MAX_ARGS];
+static int64_t queued_value;
+static double queued_float;
+static uint16_t* queued_string;
+static int64_t queued_exception;
+
+static uint16_t* copy_string(const uint16_t* s)
+{
+	if (s == NULL)
+		return NULL;
+	size_t n = 0;
+	while (s[n] != 0)
+		n++;
+	uint16_t* copy = malloc((n + 1) * sizeof(uint16_t));
+	memcpy(copy, s, (n + 1) * sizeof(uint16_t));
+	return copy;
+}
+
+static void enter(const char* name)
+{
+	last_call = name;
+	for (int i = 0; i < MAX_ARGS; i++)
+	{
+		free(string_args[i]);
+		string_args[i] = NULL;
+		args[i] = 0;
+		float_args[i] = 0.0;
+	}
+}
+
+static void record_string(int i, const uint16_t* s)
+{
+	args[i] = (int64_t)(intptr_t)s;
+	string_args[i] = copy_string(s);
+}
+
+static void clear_queue(void)
+{
+	queued_value = 0;
+	queued_float = 0.0;
+	free(queued_string);
+	queued_string = NULL;
+	queued_exception = 0;
+}
+
+static int64_t leave(int64_t* exception)
+{
+	int64_t value = queued_value;
+	*exception = queued_exception;
+	clear_queue();
+	return value;
+}
+
+static double leave_float(int64_t* exception)
+{
+	double value = queued_float;
+	leave(exception);
+	return value;
+}
+
+/* The runtime frees the returned copy. */
+static uint16_t* leave_string(int64_t* exception)
+{
+	uint16_t* value = queued_string;
+	queued_string = NULL;
+	leave(exception);
+	return value;
+}
+
+#define ENTER enter(__func__)
+#define I(i, v) (args[i] = (int64_t)(v))
+#define P(i, v) (args[i] = (int64_t)(intptr_t)(v))
+#define F(i, v) (float_args[i] = (v))
+#define S(i, v) record_string(i, v)
+
+/* Control exports. */
+EXPORT void engine_return(int64_t value) { queued_value = value; }
+EXPORT void engine_return_float(double value) { queued_float = value; }
+EXPORT void engine_return_string(const uint16_t* value) { free(queued_string); queued_string = copy_string(value); }
+EXPORT void engine_throw(int64_t exception) { queued_exception = exception; }
+EXPORT const char* engine_last_call(void) { return last_call; }
+EXPORT int64_t engine_arg(int32_t i) { return args[i]; }
+EXPORT double engine_float_arg(int32_t i) { return float_args[i]; }
+EXPORT const uint16_t* engine_string_arg(int32_t i) { return string_args[i]; }
+
+/* Entry points, one for each declared in PInvokeCalls. */
+/* Program.cs */
+EXPORT int64_t AndroidJNI_CUSTOM_FromByteArray(void* array, int64_t* exception) { ENTER; P(0, array); return leave(exception); }
+EXPORT int64_t AndroidJNI_CUSTOM_FromCharArray(void* array, int64_t* exception) { ENTER; P(0, array); return leave(exception); }
+EXPORT int64_t AndroidJNI_CUSTOM_FromShortArray(void* array, int64_t* exception) { ENTER; P(0, array); return leave(exception); }
+EXPORT int64_t AndroidJNI_CUSTOM_FromIntArray(void* array, int64_t* exception) { ENTER; P(0, array); return leave(exception); }
+EXPORT int64_t AndroidJNI_CUSTOM_FromLongArray(void* array, int64_t* exception) { ENTER; P(0, array); return leave(exception); }
+EXPORT int64_t AndroidJNI_CUSTOM_FromFloatArray(void* array, int64_t* exception) { ENTER; P(0, array); return leave(exception); }
+EXPORT int64_t AndroidJNI_CUSTOM_FromDoubleArray(void* array, int64_t* exception) { ENTER; P(0, array); return leave(exception); }
+EXPORT int64_t AndroidJNI_CUSTOM_FromObjectArray(void* array, int64_t* exception) { ENTER; P(0, array); return leave(exception); }
+EXPORT int64_t Object_CUSTOM_Internal_CloneSingle(void* data, int64_t* exception) { ENTER; P(0, data); return leave(exception); }
+EXPORT int64_t AssetBundle_Get_Custom_PropMainAsset(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t AssetBundle_CUSTOM_GetAllAssetNames(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t AssetBundle_CUSTOM_GetAllScenePaths(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t AssetBundleManifest_CUSTOM_GetAllAssetBundles(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t AssetBundleManifest_CUSTOM_GetAllAssetBundlesWithVariant(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t ScriptableObject_CUSTOM_CreateInstance(const uint16_t* className, int64_t* exception) { ENTER; S(0, className); return leave(exception); }
+EXPORT int64_t Component_Get_Custom_PropTransform(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t Component_Get_Custom_PropGameObject(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t BillboardAsset_Get_Custom_PropMaterial(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t BillboardAsset_CUSTOM_GetImageTexCoords(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t BillboardAsset_CUSTOM_GetVertices(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t BillboardAsset_CUSTOM_GetIndices(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t Renderer_Get_Custom_PropStaticBatchRootTransform(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t Renderer_Get_Custom_PropMaterial(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t Renderer_Get_Custom_PropSharedMaterial(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t Renderer_Get_Custom_PropMaterials(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t Renderer_Get_Custom_PropSharedMaterials(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t Renderer_Get_Custom_PropLightProbeProxyVolumeOverride(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t Renderer_Get_Custom_PropProbeAnchor(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t BillboardRenderer_Get_Custom_PropBillboard(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t Camera_CUSTOM_GetCameraBufferWarnings(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t Camera_Get_Custom_PropTargetTexture(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t Camera_Get_Custom_PropActiveTexture(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t Camera_CUSTOM_GetStereoViewMatrices(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t Camera_CUSTOM_GetStereoProjectionMatrices(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t Camera_Get_Custom_PropLayerCullDistances(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t GameObject_Get_Custom_PropTransform(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t GameObject_CUSTOM_FindGameObjectWithTag(const uint16_t* tag, int64_t* exception) { ENTER; S(0, tag); return leave(exception); }
+EXPORT int64_t GameObject_CUSTOM_FindGameObjectsWithTag(const uint16_t* tag, int64_t* exception) { ENTER; S(0, tag); return leave(exception); }
+EXPORT int64_t GameObject_CUSTOM_Find(const uint16_t* name, int64_t* exception) { ENTER; S(0, name); return leave(exception); }
+EXPORT int64_t MeshFilter_Get_Custom_PropMesh(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t MeshFilter_Get_Custom_PropSharedMesh(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t SkinnedMeshRenderer_Get_Custom_PropBones(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t SkinnedMeshRenderer_Get_Custom_PropRootBone(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t SkinnedMeshRenderer_Get_Custom_PropSharedMesh(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t LensFlare_Get_Custom_PropFlare(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t Projector_Get_Custom_PropMaterial(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t Skybox_Get_Custom_PropMaterial(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t TrailRenderer_Get_Custom_PropWidthCurve(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+
+/* InternalCalls.10.cs */
+EXPORT void VideoPlayer_CUSTOM_INTERNAL_CALL_SetDirectAudioVolume(void* self, uint16_t trackIndex, float volume, int64_t* exception) { ENTER; P(0, self); I(1, trackIndex); F(2, volume); leave(exception); }
+EXPORT int64_t VideoPlayer_CUSTOM_GetTargetAudioSource(void* self, uint16_t trackIndex, int64_t* exception) { ENTER; P(0, self); I(1, trackIndex); return leave(exception); }
+EXPORT void VideoPlayer_CUSTOM_INTERNAL_CALL_SetTargetAudioSource(void* self, uint16_t trackIndex, void* source, int64_t* exception) { ENTER; P(0, self); I(1, trackIndex); P(2, source); leave(exception); }
+EXPORT uint32_t VideoClip_CUSTOM_INTERNAL_CALL_GetAudioSampleRate(void* self, uint16_t audioTrackIdx, int64_t* exception) { ENTER; P(0, self); I(1, audioTrackIdx); return (uint32_t)leave(exception); }
+EXPORT void* UnsafeUtility_CUSTOM_Malloc(int32_t size, int32_t alignment, int32_t label, int64_t* exception) { ENTER; I(0, size); I(1, alignment); I(2, label); return (void*)(intptr_t)leave(exception); }
+
+/* UnityEngine.AI.NavMesh.cs */
+EXPORT int32_t NavMesh_CUSTOM_INTERNAL_CALL_CalculatePathInternal(void* sourcePosition, void* targetPosition, int32_t areaMask, int64_t path, int64_t* exception) { ENTER; P(0, sourcePosition); P(1, targetPosition); I(2, areaMask); I(3, path); return (int32_t)leave(exception); }
+
+/* UnityEngine.CommandBuffer.cs */
+EXPORT void CommandBuffer_CUSTOM_CopyCounterValue(int64_t self, int64_t src, int64_t dst, uint32_t dstOffset, int64_t* exception) { ENTER; I(0, self); I(1, src); I(2, dst); I(3, dstOffset); leave(exception); }
+EXPORT void CommandBuffer_CUSTOM_INTERNAL_CALL_Internal_DrawMesh(int64_t self, void* mesh, void* matrix, void* material, int32_t submeshIndex, int32_t shaderPass, int64_t properties, int64_t* exception) { ENTER; I(0, self); P(1, mesh); P(2, matrix); P(3, material); I(4, submeshIndex); I(5, shaderPass); I(6, properties); leave(exception); }
+EXPORT void CommandBuffer_CUSTOM_Internal_DrawRenderer(int64_t self, void* renderer, void* material, int32_t submeshIndex, int32_t shaderPass, int64_t* exception) { ENTER; I(0, self); P(1, renderer); P(2, material); I(3, submeshIndex); I(4, shaderPass); leave(exception); }
+EXPORT void CommandBuffer_CUSTOM_INTERNAL_CALL_Internal_DrawProcedural(int64_t self, void* matrix, void* material, int32_t shaderPass, int32_t topology, int32_t vertexCount, int32_t instanceCount, int64_t properties, int64_t* exception) { ENTER; I(0, self); P(1, matrix); P(2, material); I(3, shaderPass); I(4, topology); I(5, vertexCount); I(6, instanceCount); I(7, properties); leave(exception); }
+EXPORT void CommandBuffer_CUSTOM_INTERNAL_CALL_Internal_DrawProceduralIndirect(int64_t self, void* matrix, void* material, int32_t shaderPass, int32_t topology, int64_t bufferWithArgs, int32_t argsOffset, int64_t properties, int64_t* exception) { ENTER; I(0, self); P(1, matrix); P(2, material); I(3, shaderPass); I(4, topology); I(5, bufferWithArgs); I(6, argsOffset); I(7, properties); leave(exception); }
+EXPORT void CommandBuffer_CUSTOM_Internal_DrawMeshInstanced(int64_t self, void* mesh, int32_t submeshIndex, void* material, int32_t shaderPass, int64_t matrices, int32_t count, int64_t properties, int64_t* exception) { ENTER; I(0, self); P(1, mesh); I(2, submeshIndex); P(3, material); I(4, shaderPass); I(5, matrices); I(6, count); I(7, properties); leave(exception); }
+EXPORT void CommandBuffer_CUSTOM_Internal_DrawMeshInstancedIndirect(int64_t self, void* mesh, int32_t submeshIndex, void* material, int32_t shaderPass, int64_t bufferWithArgs, int32_t argsOffset, int64_t properties, int64_t* exception) { ENTER; I(0, self); P(1, mesh); I(2, submeshIndex); P(3, material); I(4, shaderPass); I(5, bufferWithArgs); I(6, argsOffset); I(7, properties); leave(exception); }
+EXPORT void CommandBuffer_CUSTOM_SetRenderTarget_ColDepth(int64_t self, void* color, void* depth, int32_t mipLevel, int32_t cubemapFace, int32_t depthSlice, int64_t* exception) { ENTER; I(0, self); P(1, color); P(2, depth); I(3, mipLevel); I(4, cubemapFace); I(5, depthSlice); leave(exception); }
+EXPORT void CommandBuffer_CUSTOM_SetRenderTarget_Multiple(int64_t self, int64_t color, void* depth, int64_t* exception) { ENTER; I(0, self); I(1, color); P(2, depth); leave(exception); }
+EXPORT void CommandBuffer_CUSTOM_CopyTexture_Internal(int64_t self, void* src, int32_t srcElement, int32_t srcMip, int32_t srcX, int32_t srcY, int32_t srcWidth, int32_t srcHeight, void* dst, int32_t dstElement, int32_t dstMip, int32_t dstX, int32_t dstY, int32_t mode, int64_t* exception) { ENTER; I(0, self); P(1, src); I(2, srcElement); I(3, srcMip); I(4, srcX); I(5, srcY); I(6, srcWidth); I(7, srcHeight); P(8, dst); I(9, dstElement); I(10, dstMip); I(11, dstX); I(12, dstY); I(13, mode); leave(exception); }
+EXPORT void CommandBuffer_CUSTOM_Blit_Texture(int64_t self, void* source, void* dest, void* mat, int32_t pass, int64_t* exception) { ENTER; I(0, self); P(1, source); P(2, dest); P(3, mat); I(4, pass); leave(exception); }
+EXPORT void CommandBuffer_CUSTOM_Blit_Identifier(int64_t self, void* source, void* dest, void* mat, int32_t pass, int64_t* exception) { ENTER; I(0, self); P(1, source); P(2, dest); P(3, mat); I(4, pass); leave(exception); }
+EXPORT void CommandBuffer_CUSTOM_GetTemporaryRT(int64_t self, int32_t nameID, int32_t width, int32_t height, int32_t depthBuffer, int32_t filter, int32_t format, int32_t readWrite, int32_t antiAliasing, int32_t enableRandomWrite, int64_t* exception) { ENTER; I(0, self); I(1, nameID); I(2, width); I(3, height); I(4, depthBuffer); I(5, filter); I(6, format); I(7, readWrite); I(8, antiAliasing); I(9, enableRandomWrite); leave(exception); }
+EXPORT void CommandBuffer_CUSTOM_INTERNAL_CALL_ClearRenderTarget(int64_t self, int32_t clearDepth, int32_t clearColor, void* backgroundColor, float depth, int64_t* exception) { ENTER; I(0, self); I(1, clearDepth); I(2, clearColor); P(3, backgroundColor); F(4, depth); leave(exception); }
+EXPORT void CommandBuffer_CUSTOM_SetShadowSamplingMode_Impl(int64_t self, void* shadowmap, int32_t mode, int64_t* exception) { ENTER; I(0, self); P(1, shadowmap); I(2, mode); leave(exception); }
+EXPORT void CommandBuffer_CUSTOM_IssuePluginEventInternal(int64_t self, void* callback, int32_t eventID, int64_t* exception) { ENTER; I(0, self); P(1, callback); I(2, eventID); leave(exception); }
+
+/* UnityEngine.Networking.DownloadHandlerAudioClip.cs */
+EXPORT void DownloadHandlerAudioClip_CUSTOM_InternalCreateAudioClip(int64_t self, const uint16_t* url, int32_t audioType, int64_t* exception) { ENTER; I(0, self); S(1, url); I(2, audioType); leave(exception); }
+
+/* UnityEngine.ProceduralTexture.cs */
+EXPORT int64_t ProceduralTexture_CUSTOM_GetPixels32(void* self, int32_t x, int32_t y, int32_t blockWidth, int32_t blockHeight, int64_t* exception) { ENTER; P(0, self); I(1, x); I(2, y); I(3, blockWidth); I(4, blockHeight); return leave(exception); }
+
+/* UnityEngine.Rendering.Shader.cs */
+EXPORT void Shader_CUSTOM_SetGlobalFloatArrayImpl(int32_t nameID, int64_t values, int64_t* exception) { ENTER; I(0, nameID); I(1, values); leave(exception); }
+EXPORT void Shader_CUSTOM_SetGlobalVectorArrayImpl(int32_t nameID, int64_t values, int64_t* exception) { ENTER; I(0, nameID); I(1, values); leave(exception); }
+EXPORT void Shader_CUSTOM_SetGlobalMatrixArrayImpl(int32_t nameID, int64_t values, int64_t* exception) { ENTER; I(0, nameID); I(1, values); leave(exception); }
+EXPORT void Shader_CUSTOM_SetGlobalBuffer(int32_t nameID, int64_t buffer, int64_t* exception) { ENTER; I(0, nameID); I(1, buffer); leave(exception); }
+
+/* UnityEngine.Rendering.SphericalHarmonicsL2.cs */
+EXPORT void SphericalHarmonicsL2_CUSTOM_Evaluate(void* self, int64_t directions, int64_t results, int64_t* exception) { ENTER; P(0, self); I(1, directions); I(2, results); leave(exception); }
+
+/* UnityEngine.Resources.cs */
+EXPORT int64_t Resources_CUSTOM_GetBuiltinResource(int32_t type, const uint16_t* path, int64_t* exception) { ENTER; I(0, type); S(1, path); return leave(exception); }
+
+/* UnityEngine.SceneManagement.Scene.cs */
+EXPORT void Scene_CUSTOM_GetRootGameObjectsInternal(int32_t sceneHandle, int64_t resultRootList, int64_t* exception) { ENTER; I(0, sceneHandle); I(1, resultRootList); leave(exception); }
+
+/* UnityEngine.Shader.cs */
+EXPORT uint16_t* Material_CUSTOM_GetTag(void* self, const uint16_t* tag, int32_t searchFallbacks, const uint16_t* defaultValue, int64_t* exception) { ENTER; P(0, self); S(1, tag); I(2, searchFallbacks); S(3, defaultValue); return leave_string(exception); }
+EXPORT void Material_CUSTOM_Lerp(void* self, void* start, void* end, float t, int64_t* exception) { ENTER; P(0, self); P(1, start); P(2, end); F(3, t); leave(exception); }
+EXPORT int32_t ShaderVariantCollection_CUSTOM_AddInternal(void* self, void* shader, int32_t passType, int64_t keywords, int64_t* exception) { ENTER; P(0, self); P(1, shader); I(2, passType); I(3, keywords); return (int32_t)leave(exception); }
+EXPORT int32_t ShaderVariantCollection_CUSTOM_RemoveInternal(void* self, void* shader, int32_t passType, int64_t keywords, int64_t* exception) { ENTER; P(0, self); P(1, shader); I(2, passType); I(3, keywords); return (int32_t)leave(exception); }
+EXPORT int32_t ShaderVariantCollection_CUSTOM_ContainsInternal(void* self, void* shader, int32_t passType, int64_t keywords, int64_t* exception) { ENTER; P(0, self); P(1, shader); I(2, passType); I(3, keywords); return (int32_t)leave(exception); }
+
+/* UnityEngine.Sprite.cs */
+EXPORT void Sprite_CUSTOM_OverrideGeometry(void* self, int64_t vertices, int64_t triangles, int64_t* exception) { ENTER; P(0, self); I(1, vertices); I(2, triangles); leave(exception); }
+EXPORT int64_t Sprite_CUSTOM_INTERNAL_CALL_Create(void* texture, void* rect, void* pivot, float pixelsPerUnit, uint32_t extrude, int32_t meshType, void* border, int64_t* exception) { ENTER; P(0, texture); P(1, rect); P(2, pivot); F(3, pixelsPerUnit); I(4, extrude); I(5, meshType); P(6, border); return leave(exception); }
+
+/* UnityEngine.TerrainData.cs */
+EXPORT int64_t TerrainData_CUSTOM_GetHeights(void* self, int32_t xBase, int32_t yBase, int32_t width, int32_t height, int64_t* exception) { ENTER; P(0, self); I(1, xBase); I(2, yBase); I(3, width); I(4, height); return leave(exception); }
+EXPORT int64_t TerrainData_CUSTOM_GetSupportedLayers(void* self, int32_t xBase, int32_t yBase, int32_t totalWidth, int32_t totalHeight, int64_t* exception) { ENTER; P(0, self); I(1, xBase); I(2, yBase); I(3, totalWidth); I(4, totalHeight); return leave(exception); }
+EXPORT int64_t TerrainData_CUSTOM_GetAlphamaps(void* self, int32_t x, int32_t y, int32_t width, int32_t height, int64_t* exception) { ENTER; P(0, self); I(1, x); I(2, y); I(3, width); I(4, height); return leave(exception); }
+
+/* UnityEngine.Texture2D.cs */
+EXPORT void Texture2D_CUSTOM_Internal_Create(int64_t mono, int32_t width, int32_t height, int32_t format, int32_t mipmap, int32_t linear, void* nativeTex, int64_t* exception) { ENTER; I(0, mono); I(1, width); I(2, height); I(3, format); I(4, mipmap); I(5, linear); P(6, nativeTex); leave(exception); }
+
+/* UnityEngine.WebCamTexture.cs */
+EXPORT int64_t WebCamTexture_CUSTOM_GetPixels(void* self, int32_t x, int32_t y, int32_t blockWidth, int32_t blockHeight, int64_t* exception) { ENTER; P(0, self); I(1, x); I(2, y); I(3, blockWidth); I(4, blockHeight); return leave(exception); }
