@@ -221,3 +221,161 @@ EXPORT void Texture2D_CUSTOM_Internal_Create(int64_t mono, int32_t width, int32_
 
 /* UnityEngine.WebCamTexture.cs */
 EXPORT int64_t WebCamTexture_CUSTOM_GetPixels(void* self, int32_t x, int32_t y, int32_t blockWidth, int32_t blockHeight, int64_t* exception) { ENTER; P(0, self); I(1, x); I(2, y); I(3, blockWidth); I(4, blockHeight); return leave(exception); }
+
+/* InternalCalls.cs */
+EXPORT void CharacterJoint_CUSTOM_INTERNAL_get_twistLimitSpring(void* self, void* paramValue, int64_t* exception) { ENTER; P(0, self); P(1, paramValue); leave(exception); }
+EXPORT void CharacterJoint_CUSTOM_INTERNAL_set_twistLimitSpring(void* self, void* paramValue, int64_t* exception) { ENTER; P(0, self); P(1, paramValue); leave(exception); }
+EXPORT void CharacterJoint_CUSTOM_INTERNAL_get_swingLimitSpring(void* self, void* paramValue, int64_t* exception) { ENTER; P(0, self); P(1, paramValue); leave(exception); }
+EXPORT void CharacterJoint_CUSTOM_INTERNAL_set_swingLimitSpring(void* self, void* paramValue, int64_t* exception) { ENTER; P(0, self); P(1, paramValue); leave(exception); }
+EXPORT void CharacterJoint_CUSTOM_INTERNAL_get_lowTwistLimit(void* self, void* paramValue, int64_t* exception) { ENTER; P(0, self); P(1, paramValue); leave(exception); }
+EXPORT void CharacterJoint_CUSTOM_INTERNAL_set_lowTwistLimit(void* self, void* paramValue, int64_t* exception) { ENTER; P(0, self); P(1, paramValue); leave(exception); }
+EXPORT void CharacterJoint_CUSTOM_INTERNAL_get_highTwistLimit(void* self, void* paramValue, int64_t* exception) { ENTER; P(0, self); P(1, paramValue); leave(exception); }
+EXPORT void CharacterJoint_CUSTOM_INTERNAL_set_highTwistLimit(void* self, void* paramValue, int64_t* exception) { ENTER; P(0, self); P(1, paramValue); leave(exception); }
+EXPORT void CharacterJoint_CUSTOM_INTERNAL_get_swing1Limit(void* self, void* paramValue, int64_t* exception) { ENTER; P(0, self); P(1, paramValue); leave(exception); }
+EXPORT void CharacterJoint_CUSTOM_INTERNAL_set_swing1Limit(void* self, void* paramValue, int64_t* exception) { ENTER; P(0, self); P(1, paramValue); leave(exception); }
+EXPORT void CharacterJoint_CUSTOM_INTERNAL_get_swing2Limit(void* self, void* paramValue, int64_t* exception) { ENTER; P(0, self); P(1, paramValue); leave(exception); }
+EXPORT void CharacterJoint_CUSTOM_INTERNAL_set_swing2Limit(void* self, void* paramValue, int64_t* exception) { ENTER; P(0, self); P(1, paramValue); leave(exception); }
+EXPORT void ConfigurableJoint_CUSTOM_INTERNAL_get_secondaryAxis(void* self, void* paramValue, int64_t* exception) { ENTER; P(0, self); P(1, paramValue); leave(exception); }
+EXPORT void ConfigurableJoint_CUSTOM_INTERNAL_set_secondaryAxis(void* self, void* paramValue, int64_t* exception) { ENTER; P(0, self); P(1, paramValue); leave(exception); }
+EXPORT void ConfigurableJoint_CUSTOM_INTERNAL_get_linearLimitSpring(void* self, void* paramValue, int64_t* exception) { ENTER; P(0, self); P(1, paramValue); leave(exception); }
+EXPORT void ConfigurableJoint_CUSTOM_INTERNAL_set_linearLimitSpring(void* self, void* paramValue, int64_t* exception) { ENTER; P(0, self); P(1, paramValue); leave(exception); }
+EXPORT void ConfigurableJoint_CUSTOM_INTERNAL_get_angularXLimitSpring(void* self, void* paramValue, int64_t* exception) { ENTER; P(0, self); P(1, paramValue); leave(exception); }
+EXPORT void ConfigurableJoint_CUSTOM_INTERNAL_set_angularXLimitSpring(void* self, void* paramValue, int64_t* exception) { ENTER; P(0, self); P(1, paramValue); leave(exception); }
+EXPORT void ConfigurableJoint_CUSTOM_INTERNAL_get_angularYZLimitSpring(void* self, void* paramValue, int64_t* exception) { ENTER; P(0, self); P(1, paramValue); leave(exception); }
+EXPORT void ConfigurableJoint_CUSTOM_INTERNAL_set_angularYZLimitSpring(void* self, void* paramValue, int64_t* exception) { ENTER; P(0, self); P(1, paramValue); leave(exception); }
+EXPORT void ConfigurableJoint_CUSTOM_INTERNAL_get_linearLimit(void* self, void* paramValue, int64_t* exception) { ENTER; P(0, self); P(1, paramValue); leave(exception); }
+EXPORT void ConfigurableJoint_CUSTOM_INTERNAL_set_linearLimit(void* self, void* paramValue, int64_t* exception) { ENTER; P(0, self); P(1, paramValue); leave(exception); }
+EXPORT void ConfigurableJoint_CUSTOM_INTERNAL_get_lowAngularXLimit(void* self, void* paramValue, int64_t* exception) { ENTER; P(0, self); P(1, paramValue); leave(exception); }
+EXPORT void ConfigurableJoint_CUSTOM_INTERNAL_set_lowAngularXLimit(void* self, void* paramValue, int64_t* exception) { ENTER; P(0, self); P(1, paramValue); leave(exception); }
+EXPORT void ConfigurableJoint_CUSTOM_INTERNAL_get_highAngularXLimit(void* self, void* paramValue, int64_t* exception) { ENTER; P(0, self); P(1, paramValue); leave(exception); }
+EXPORT void ConfigurableJoint_CUSTOM_INTERNAL_set_highAngularXLimit(void* self, void* paramValue, int64_t* exception) { ENTER; P(0, self); P(1, paramValue); leave(exception); }
+EXPORT void ConfigurableJoint_CUSTOM_INTERNAL_get_angularYLimit(void* self, void* paramValue, int64_t* exception) { ENTER; P(0, self); P(1, paramValue); leave(exception); }
+EXPORT void ConfigurableJoint_CUSTOM_INTERNAL_set_angularYLimit(void* self, void* paramValue, int64_t* exception) { ENTER; P(0, self); P(1, paramValue); leave(exception); }
+EXPORT void ConfigurableJoint_CUSTOM_INTERNAL_get_angularZLimit(void* self, void* paramValue, int64_t* exception) { ENTER; P(0, self); P(1, paramValue); leave(exception); }
+EXPORT void ConfigurableJoint_CUSTOM_INTERNAL_set_angularZLimit(void* self, void* paramValue, int64_t* exception) { ENTER; P(0, self); P(1, paramValue); leave(exception); }
+EXPORT void ConfigurableJoint_CUSTOM_INTERNAL_get_targetPosition(void* self, void* paramValue, int64_t* exception) { ENTER; P(0, self); P(1, paramValue); leave(exception); }
+EXPORT void ConfigurableJoint_CUSTOM_INTERNAL_set_targetPosition(void* self, void* paramValue, int64_t* exception) { ENTER; P(0, self); P(1, paramValue); leave(exception); }
+EXPORT void ConfigurableJoint_CUSTOM_INTERNAL_get_targetVelocity(void* self, void* paramValue, int64_t* exception) { ENTER; P(0, self); P(1, paramValue); leave(exception); }
+EXPORT void ConfigurableJoint_CUSTOM_INTERNAL_set_targetVelocity(void* self, void* paramValue, int64_t* exception) { ENTER; P(0, self); P(1, paramValue); leave(exception); }
+EXPORT void ConfigurableJoint_CUSTOM_INTERNAL_get_xDrive(void* self, void* paramValue, int64_t* exception) { ENTER; P(0, self); P(1, paramValue); leave(exception); }
+EXPORT void ConfigurableJoint_CUSTOM_INTERNAL_set_xDrive(void* self, void* paramValue, int64_t* exception) { ENTER; P(0, self); P(1, paramValue); leave(exception); }
+EXPORT void ConfigurableJoint_CUSTOM_INTERNAL_get_yDrive(void* self, void* paramValue, int64_t* exception) { ENTER; P(0, self); P(1, paramValue); leave(exception); }
+EXPORT void ConfigurableJoint_CUSTOM_INTERNAL_set_yDrive(void* self, void* paramValue, int64_t* exception) { ENTER; P(0, self); P(1, paramValue); leave(exception); }
+EXPORT void ConfigurableJoint_CUSTOM_INTERNAL_get_zDrive(void* self, void* paramValue, int64_t* exception) { ENTER; P(0, self); P(1, paramValue); leave(exception); }
+EXPORT void ConfigurableJoint_CUSTOM_INTERNAL_set_zDrive(void* self, void* paramValue, int64_t* exception) { ENTER; P(0, self); P(1, paramValue); leave(exception); }
+EXPORT void ConfigurableJoint_CUSTOM_INTERNAL_get_targetRotation(void* self, void* paramValue, int64_t* exception) { ENTER; P(0, self); P(1, paramValue); leave(exception); }
+EXPORT void ConfigurableJoint_CUSTOM_INTERNAL_set_targetRotation(void* self, void* paramValue, int64_t* exception) { ENTER; P(0, self); P(1, paramValue); leave(exception); }
+EXPORT void ConfigurableJoint_CUSTOM_INTERNAL_get_targetAngularVelocity(void* self, void* paramValue, int64_t* exception) { ENTER; P(0, self); P(1, paramValue); leave(exception); }
+EXPORT void ConfigurableJoint_CUSTOM_INTERNAL_set_targetAngularVelocity(void* self, void* paramValue, int64_t* exception) { ENTER; P(0, self); P(1, paramValue); leave(exception); }
+EXPORT void ConfigurableJoint_CUSTOM_INTERNAL_get_angularXDrive(void* self, void* paramValue, int64_t* exception) { ENTER; P(0, self); P(1, paramValue); leave(exception); }
+EXPORT void ConfigurableJoint_CUSTOM_INTERNAL_set_angularXDrive(void* self, void* paramValue, int64_t* exception) { ENTER; P(0, self); P(1, paramValue); leave(exception); }
+EXPORT void ConfigurableJoint_CUSTOM_INTERNAL_get_angularYZDrive(void* self, void* paramValue, int64_t* exception) { ENTER; P(0, self); P(1, paramValue); leave(exception); }
+EXPORT void ConfigurableJoint_CUSTOM_INTERNAL_set_angularYZDrive(void* self, void* paramValue, int64_t* exception) { ENTER; P(0, self); P(1, paramValue); leave(exception); }
+EXPORT void ConfigurableJoint_CUSTOM_INTERNAL_get_slerpDrive(void* self, void* paramValue, int64_t* exception) { ENTER; P(0, self); P(1, paramValue); leave(exception); }
+EXPORT void ConfigurableJoint_CUSTOM_INTERNAL_set_slerpDrive(void* self, void* paramValue, int64_t* exception) { ENTER; P(0, self); P(1, paramValue); leave(exception); }
+
+/* InternalCallsCs.cs */
+EXPORT void CharacterController_Set_Custom_PropSlopeLimit(void* self, float paramValue, int64_t* exception) { ENTER; P(0, self); F(1, paramValue); leave(exception); }
+EXPORT void CharacterController_Set_Custom_PropStepOffset(void* self, float paramValue, int64_t* exception) { ENTER; P(0, self); F(1, paramValue); leave(exception); }
+EXPORT void CharacterController_Set_Custom_PropSkinWidth(void* self, float paramValue, int64_t* exception) { ENTER; P(0, self); F(1, paramValue); leave(exception); }
+EXPORT void CharacterController_Set_Custom_PropMinMoveDistance(void* self, float paramValue, int64_t* exception) { ENTER; P(0, self); F(1, paramValue); leave(exception); }
+EXPORT void Rigidbody2D_Set_Custom_PropRotation(void* self, float paramValue, int64_t* exception) { ENTER; P(0, self); F(1, paramValue); leave(exception); }
+EXPORT void Rigidbody2D_CUSTOM_INTERNAL_CALL_MoveRotation(void* self, float angle, int64_t* exception) { ENTER; P(0, self); F(1, angle); leave(exception); }
+EXPORT void Rigidbody2D_Set_Custom_PropAngularVelocity(void* self, float paramValue, int64_t* exception) { ENTER; P(0, self); F(1, paramValue); leave(exception); }
+EXPORT void Rigidbody2D_Set_Custom_PropMass(void* self, float paramValue, int64_t* exception) { ENTER; P(0, self); F(1, paramValue); leave(exception); }
+EXPORT void Rigidbody2D_Set_Custom_PropInertia(void* self, float paramValue, int64_t* exception) { ENTER; P(0, self); F(1, paramValue); leave(exception); }
+EXPORT void Rigidbody2D_Set_Custom_PropDrag(void* self, float paramValue, int64_t* exception) { ENTER; P(0, self); F(1, paramValue); leave(exception); }
+EXPORT void Rigidbody2D_Set_Custom_PropAngularDrag(void* self, float paramValue, int64_t* exception) { ENTER; P(0, self); F(1, paramValue); leave(exception); }
+EXPORT void Rigidbody2D_Set_Custom_PropGravityScale(void* self, float paramValue, int64_t* exception) { ENTER; P(0, self); F(1, paramValue); leave(exception); }
+EXPORT void CircleCollider2D_Set_Custom_PropRadius(void* self, float paramValue, int64_t* exception) { ENTER; P(0, self); F(1, paramValue); leave(exception); }
+EXPORT void BoxCollider2D_Set_Custom_PropEdgeRadius(void* self, float paramValue, int64_t* exception) { ENTER; P(0, self); F(1, paramValue); leave(exception); }
+EXPORT void EdgeCollider2D_Set_Custom_PropEdgeRadius(void* self, float paramValue, int64_t* exception) { ENTER; P(0, self); F(1, paramValue); leave(exception); }
+EXPORT void CompositeCollider2D_Set_Custom_PropVertexDistance(void* self, float paramValue, int64_t* exception) { ENTER; P(0, self); F(1, paramValue); leave(exception); }
+EXPORT void CompositeCollider2D_Set_Custom_PropEdgeRadius(void* self, float paramValue, int64_t* exception) { ENTER; P(0, self); F(1, paramValue); leave(exception); }
+EXPORT void Joint2D_Set_Custom_PropBreakForce(void* self, float paramValue, int64_t* exception) { ENTER; P(0, self); F(1, paramValue); leave(exception); }
+EXPORT void Joint2D_Set_Custom_PropBreakTorque(void* self, float paramValue, int64_t* exception) { ENTER; P(0, self); F(1, paramValue); leave(exception); }
+EXPORT void SpringJoint2D_Set_Custom_PropDistance(void* self, float paramValue, int64_t* exception) { ENTER; P(0, self); F(1, paramValue); leave(exception); }
+EXPORT void SpringJoint2D_Set_Custom_PropDampingRatio(void* self, float paramValue, int64_t* exception) { ENTER; P(0, self); F(1, paramValue); leave(exception); }
+EXPORT void SpringJoint2D_Set_Custom_PropFrequency(void* self, float paramValue, int64_t* exception) { ENTER; P(0, self); F(1, paramValue); leave(exception); }
+EXPORT void DistanceJoint2D_Set_Custom_PropDistance(void* self, float paramValue, int64_t* exception) { ENTER; P(0, self); F(1, paramValue); leave(exception); }
+EXPORT void FrictionJoint2D_Set_Custom_PropMaxForce(void* self, float paramValue, int64_t* exception) { ENTER; P(0, self); F(1, paramValue); leave(exception); }
+EXPORT void FrictionJoint2D_Set_Custom_PropMaxTorque(void* self, float paramValue, int64_t* exception) { ENTER; P(0, self); F(1, paramValue); leave(exception); }
+EXPORT void RelativeJoint2D_Set_Custom_PropMaxForce(void* self, float paramValue, int64_t* exception) { ENTER; P(0, self); F(1, paramValue); leave(exception); }
+EXPORT void RelativeJoint2D_Set_Custom_PropMaxTorque(void* self, float paramValue, int64_t* exception) { ENTER; P(0, self); F(1, paramValue); leave(exception); }
+EXPORT void RelativeJoint2D_Set_Custom_PropCorrectionScale(void* self, float paramValue, int64_t* exception) { ENTER; P(0, self); F(1, paramValue); leave(exception); }
+EXPORT void RelativeJoint2D_Set_Custom_PropAngularOffset(void* self, float paramValue, int64_t* exception) { ENTER; P(0, self); F(1, paramValue); leave(exception); }
+EXPORT void SliderJoint2D_Set_Custom_PropAngle(void* self, float paramValue, int64_t* exception) { ENTER; P(0, self); F(1, paramValue); leave(exception); }
+EXPORT void TargetJoint2D_Set_Custom_PropMaxForce(void* self, float paramValue, int64_t* exception) { ENTER; P(0, self); F(1, paramValue); leave(exception); }
+EXPORT void TargetJoint2D_Set_Custom_PropDampingRatio(void* self, float paramValue, int64_t* exception) { ENTER; P(0, self); F(1, paramValue); leave(exception); }
+EXPORT void TargetJoint2D_Set_Custom_PropFrequency(void* self, float paramValue, int64_t* exception) { ENTER; P(0, self); F(1, paramValue); leave(exception); }
+EXPORT void FixedJoint2D_Set_Custom_PropDampingRatio(void* self, float paramValue, int64_t* exception) { ENTER; P(0, self); F(1, paramValue); leave(exception); }
+EXPORT void FixedJoint2D_Set_Custom_PropFrequency(void* self, float paramValue, int64_t* exception) { ENTER; P(0, self); F(1, paramValue); leave(exception); }
+EXPORT void PhysicsMaterial2D_Set_Custom_PropBounciness(void* self, float paramValue, int64_t* exception) { ENTER; P(0, self); F(1, paramValue); leave(exception); }
+EXPORT void PhysicsMaterial2D_Set_Custom_PropFriction(void* self, float paramValue, int64_t* exception) { ENTER; P(0, self); F(1, paramValue); leave(exception); }
+EXPORT void ConstantForce2D_Set_Custom_PropTorque(void* self, float paramValue, int64_t* exception) { ENTER; P(0, self); F(1, paramValue); leave(exception); }
+EXPORT void AreaEffector2D_Set_Custom_PropForceAngle(void* self, float paramValue, int64_t* exception) { ENTER; P(0, self); F(1, paramValue); leave(exception); }
+EXPORT void AreaEffector2D_Set_Custom_PropForceMagnitude(void* self, float paramValue, int64_t* exception) { ENTER; P(0, self); F(1, paramValue); leave(exception); }
+EXPORT void AreaEffector2D_Set_Custom_PropForceVariation(void* self, float paramValue, int64_t* exception) { ENTER; P(0, self); F(1, paramValue); leave(exception); }
+EXPORT void AreaEffector2D_Set_Custom_PropDrag(void* self, float paramValue, int64_t* exception) { ENTER; P(0, self); F(1, paramValue); leave(exception); }
+EXPORT void AreaEffector2D_Set_Custom_PropAngularDrag(void* self, float paramValue, int64_t* exception) { ENTER; P(0, self); F(1, paramValue); leave(exception); }
+EXPORT void BuoyancyEffector2D_Set_Custom_PropSurfaceLevel(void* self, float paramValue, int64_t* exception) { ENTER; P(0, self); F(1, paramValue); leave(exception); }
+EXPORT void BuoyancyEffector2D_Set_Custom_PropDensity(void* self, float paramValue, int64_t* exception) { ENTER; P(0, self); F(1, paramValue); leave(exception); }
+EXPORT void BuoyancyEffector2D_Set_Custom_PropLinearDrag(void* self, float paramValue, int64_t* exception) { ENTER; P(0, self); F(1, paramValue); leave(exception); }
+EXPORT void BuoyancyEffector2D_Set_Custom_PropAngularDrag(void* self, float paramValue, int64_t* exception) { ENTER; P(0, self); F(1, paramValue); leave(exception); }
+EXPORT void BuoyancyEffector2D_Set_Custom_PropFlowAngle(void* self, float paramValue, int64_t* exception) { ENTER; P(0, self); F(1, paramValue); leave(exception); }
+EXPORT void BuoyancyEffector2D_Set_Custom_PropFlowMagnitude(void* self, float paramValue, int64_t* exception) { ENTER; P(0, self); F(1, paramValue); leave(exception); }
+EXPORT void BuoyancyEffector2D_Set_Custom_PropFlowVariation(void* self, float paramValue, int64_t* exception) { ENTER; P(0, self); F(1, paramValue); leave(exception); }
+EXPORT void PointEffector2D_Set_Custom_PropForceMagnitude(void* self, float paramValue, int64_t* exception) { ENTER; P(0, self); F(1, paramValue); leave(exception); }
+EXPORT void PointEffector2D_Set_Custom_PropForceVariation(void* self, float paramValue, int64_t* exception) { ENTER; P(0, self); F(1, paramValue); leave(exception); }
+EXPORT void PointEffector2D_Set_Custom_PropDistanceScale(void* self, float paramValue, int64_t* exception) { ENTER; P(0, self); F(1, paramValue); leave(exception); }
+EXPORT void PointEffector2D_Set_Custom_PropDrag(void* self, float paramValue, int64_t* exception) { ENTER; P(0, self); F(1, paramValue); leave(exception); }
+
+/* InternalCalls.Bindings.cs */
+EXPORT void AudioLowPassFilter_Set_Custom_PropCustomCutoffCurve(void* self, int64_t paramValue, int64_t* exception) { ENTER; P(0, self); I(1, paramValue); leave(exception); }
+EXPORT void AnimationClip_CUSTOM_AddEventInternal(void* self, int64_t evt, int64_t* exception) { ENTER; P(0, self); I(1, evt); leave(exception); }
+EXPORT void AnimationClip_CUSTOM_SetEventsInternal(void* self, int64_t paramValue, int64_t* exception) { ENTER; P(0, self); I(1, paramValue); leave(exception); }
+EXPORT void AnimatorUtility_CUSTOM_OptimizeTransformHierarchy(void* go, int64_t exposedTransforms, int64_t* exception) { ENTER; P(0, go); I(1, exposedTransforms); leave(exception); }
+EXPORT void TerrainData_CUSTOM_Internal_Create(void* self, int64_t terrainData, int64_t* exception) { ENTER; P(0, self); I(1, terrainData); leave(exception); }
+EXPORT void TerrainData_Set_Custom_PropDetailPrototypes(void* self, int64_t paramValue, int64_t* exception) { ENTER; P(0, self); I(1, paramValue); leave(exception); }
+EXPORT void TerrainData_Set_Custom_PropTreeInstances(void* self, int64_t paramValue, int64_t* exception) { ENTER; P(0, self); I(1, paramValue); leave(exception); }
+EXPORT void TerrainData_Set_Custom_PropTreePrototypes(void* self, int64_t paramValue, int64_t* exception) { ENTER; P(0, self); I(1, paramValue); leave(exception); }
+EXPORT void TerrainData_Set_Custom_PropSplatPrototypes(void* self, int64_t paramValue, int64_t* exception) { ENTER; P(0, self); I(1, paramValue); leave(exception); }
+EXPORT void Terrain_CUSTOM_GetClosestReflectionProbesInternal(void* self, int64_t result, int64_t* exception) { ENTER; P(0, self); I(1, result); leave(exception); }
+EXPORT void Terrain_CUSTOM_SetSplatMaterialPropertyBlock(void* self, int64_t properties, int64_t* exception) { ENTER; P(0, self); I(1, properties); leave(exception); }
+EXPORT void Terrain_CUSTOM_Internal_GetSplatMaterialPropertyBlock(void* self, int64_t dest, int64_t* exception) { ENTER; P(0, self); I(1, dest); leave(exception); }
+EXPORT void Font_Set_Custom_PropFontNames(void* self, int64_t paramValue, int64_t* exception) { ENTER; P(0, self); I(1, paramValue); leave(exception); }
+EXPORT void Font_Set_Custom_PropCharacterInfo(void* self, int64_t paramValue, int64_t* exception) { ENTER; P(0, self); I(1, paramValue); leave(exception); }
+EXPORT void JsonUtility_CUSTOM_FromJsonOverwrite(const uint16_t* json, int64_t objectToOverwrite, int64_t* exception) { ENTER; S(0, json); I(1, objectToOverwrite); leave(exception); }
+EXPORT void SurfaceObserver_CUSTOM_Internal_Update(void* observer, int64_t onSurfaceChanged, int64_t* exception) { ENTER; P(0, observer); I(1, onSurfaceChanged); leave(exception); }
+EXPORT void ParticleEmitter_Set_Custom_PropParticles(void* self, int64_t paramValue, int64_t* exception) { ENTER; P(0, self); I(1, paramValue); leave(exception); }
+EXPORT void ParticleAnimator_Set_Custom_PropColorAnimation(void* self, int64_t paramValue, int64_t* exception) { ENTER; P(0, self); I(1, paramValue); leave(exception); }
+EXPORT void ParticleRenderer_Set_Custom_PropUvTiles(void* self, int64_t paramValue, int64_t* exception) { ENTER; P(0, self); I(1, paramValue); leave(exception); }
+EXPORT void BillboardAsset_CUSTOM_MakeMaterialProperties(void* self, int64_t properties, void* camera, int64_t* exception) { ENTER; P(0, self); I(1, properties); P(2, camera); leave(exception); }
+EXPORT void Camera_CUSTOM_SetTargetBuffersMRTImpl(void* self, int64_t color, void* depth, int64_t* exception) { ENTER; P(0, self); I(1, color); P(2, depth); leave(exception); }
+EXPORT void GUI_CUSTOM_INTERNAL_CALL_DoLabel(void* position, int64_t content, void* style, int64_t* exception) { ENTER; P(0, position); I(1, content); P(2, style); leave(exception); }
+EXPORT void GUIStyle_CUSTOM_Internal_CalcSize(void* target, int64_t content, void* ret, int64_t* exception) { ENTER; P(0, target); I(1, content); P(2, ret); leave(exception); }
+EXPORT int32_t Caching_CUSTOM_Authorize(const uint16_t* name, const uint16_t* domain, int64_t size, int32_t expiration, const uint16_t* signature, int64_t* exception) { ENTER; S(0, name); S(1, domain); I(2, size); I(3, expiration); S(4, signature); return (int32_t)leave(exception); }
+EXPORT int64_t Caching_Get_Custom_PropSpaceFree(int64_t* exception) { ENTER; return leave(exception); }
+EXPORT int64_t Caching_Get_Custom_PropMaximumAvailableDiskSpace(int64_t* exception) { ENTER; return leave(exception); }
+EXPORT int64_t Caching_Get_Custom_PropSpaceOccupied(int64_t* exception) { ENTER; return leave(exception); }
+EXPORT int64_t Profiler_Get_Custom_PropUsedHeapSizeLong(int64_t* exception) { ENTER; return leave(exception); }
+EXPORT int64_t Profiler_CUSTOM_GetMonoHeapSizeLong(int64_t* exception) { ENTER; return leave(exception); }
+EXPORT int64_t Profiler_CUSTOM_GetMonoUsedSizeLong(int64_t* exception) { ENTER; return leave(exception); }
+EXPORT int64_t Profiler_CUSTOM_GetTotalAllocatedMemoryLong(int64_t* exception) { ENTER; return leave(exception); }
+EXPORT int64_t Profiler_CUSTOM_GetTotalUnusedReservedMemoryLong(int64_t* exception) { ENTER; return leave(exception); }
+EXPORT int64_t Profiler_CUSTOM_GetTotalReservedMemoryLong(int64_t* exception) { ENTER; return leave(exception); }
+EXPORT void Caching_Set_Custom_PropMaximumAvailableDiskSpace(int64_t paramValue, int64_t* exception) { ENTER; I(0, paramValue); leave(exception); }
+EXPORT void Camera_CUSTOM_INTERNAL_CALL_CalculateFrustumCornersInternal(void* self, void* viewport, float z, int32_t eye, int64_t outCorners, int64_t* exception) { ENTER; P(0, self); P(1, viewport); F(2, z); I(3, eye); I(4, outCorners); leave(exception); }
+EXPORT int32_t Camera_CUSTOM_Internal_RenderToCubemapRT(void* self, void* cubemap, int32_t faceMask, int64_t* exception) { ENTER; P(0, self); P(1, cubemap); I(2, faceMask); return (int32_t)leave(exception); }
+EXPORT int32_t Camera_CUSTOM_Internal_RenderToCubemapTexture(void* self, void* cubemap, int32_t faceMask, int64_t* exception) { ENTER; P(0, self); P(1, cubemap); I(2, faceMask); return (int32_t)leave(exception); }
+EXPORT int32_t CullResults_CUSTOM_GetCullingParameters_Internal(void* camera, void* cullingParameters, int32_t managedCullingParametersSize, int64_t* exception) { ENTER; P(0, camera); P(1, cullingParameters); I(2, managedCullingParametersSize); return (int32_t)leave(exception); }
+EXPORT int32_t NavMesh_CUSTOM_INTERNAL_CALL_FindClosestEdge(void* sourcePosition, void* hit, int32_t areaMask, int64_t* exception) { ENTER; P(0, sourcePosition); P(1, hit); I(2, areaMask); return (int32_t)leave(exception); }
+EXPORT int32_t Animation_CUSTOM_Play(void* self, const uint16_t* animation, int32_t mode, int64_t* exception) { ENTER; P(0, self); S(1, animation); I(2, mode); return (int32_t)leave(exception); }
+EXPORT int64_t Camera_CUSTOM_INTERNAL_CALL_RaycastTry(void* self, void* ray, float distance, int32_t layerMask, int64_t* exception) { ENTER; P(0, self); P(1, ray); F(2, distance); I(3, layerMask); return leave(exception); }
+EXPORT int64_t Camera_CUSTOM_INTERNAL_CALL_RaycastTry2D(void* self, void* ray, float distance, int32_t layerMask, int64_t* exception) { ENTER; P(0, self); P(1, ray); F(2, distance); I(3, layerMask); return leave(exception); }
+EXPORT int64_t Rigidbody_CUSTOM_INTERNAL_CALL_SweepTestAll(void* self, void* direction, float maxDistance, int32_t queryTriggerInteraction, int64_t* exception) { ENTER; P(0, self); P(1, direction); F(2, maxDistance); I(3, queryTriggerInteraction); return leave(exception); }
+EXPORT void ComputeShader_CUSTOM_GetKernelThreadGroupSizes(void* self, int32_t kernelIndex, void* x, void* y, void* z, int64_t* exception) { ENTER; P(0, self); I(1, kernelIndex); P(2, x); P(3, y); P(4, z); leave(exception); }
+EXPORT void Gizmos_CUSTOM_INTERNAL_CALL_DrawMesh(void* mesh, int32_t submeshIndex, void* position, void* rotation, void* scale, int64_t* exception) { ENTER; P(0, mesh); I(1, submeshIndex); P(2, position); P(3, rotation); P(4, scale); leave(exception); }
+EXPORT void Gizmos_CUSTOM_INTERNAL_CALL_DrawWireMesh(void* mesh, int32_t submeshIndex, void* position, void* rotation, void* scale, int64_t* exception) { ENTER; P(0, mesh); I(1, submeshIndex); P(2, position); P(3, rotation); P(4, scale); leave(exception); }
+EXPORT void Avatar_CUSTOM_INTERNAL_CALL_GetZYPostQ(void* self, int32_t humanId, void* parentQ, void* q, void* paramValue, int64_t* exception) { ENTER; P(0, self); I(1, humanId); P(2, parentQ); P(3, q); P(4, paramValue); leave(exception); }
+EXPORT void ComputeShader_CUSTOM_SetTexture(void* self, int32_t kernelIndex, int32_t nameID, void* texture, int64_t* exception) { ENTER; P(0, self); I(1, kernelIndex); I(2, nameID); P(3, texture); leave(exception); }
