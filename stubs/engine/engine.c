@@ -13,9 +13,9 @@
 #define MAX_ARGS 16
 
 static const char* last_call;
-static int64_t args[MAX_ARGS];
-static double float_args[MAX_ARGS];
-static uint16_t* string_args[MAX_ARGS];
+static int64_t recorded_args[MAX_ARGS];
+static double recorded_float_args[MAX_ARGS];
+static uint16_t* recorded_string_args[MAX_ARGS];
 static int64_t queued_value;
 static double queued_float;
 static uint16_t* queued_string;
@@ -38,17 +38,17 @@ static void enter(const char* name)
 	last_call = name;
 	for (int i = 0; i < MAX_ARGS; i++)
 	{
-		free(string_args[i]);
-		string_args[i] = NULL;
-		args[i] = 0;
-		float_args[i] = 0.0;
+		free(recorded_string_args[i]);
+		recorded_string_args[i] = NULL;
+		recorded_args[i] = 0;
+		recorded_float_args[i] = 0.0;
 	}
 }
 
 static void record_string(int i, const uint16_t* s)
 {
-	args[i] = (int64_t)(intptr_t)s;
-	string_args[i] = copy_string(s);
+	recorded_args[i] = (int64_t)(intptr_t)s;
+	recorded_string_args[i] = copy_string(s);
 }
 
 static void clear_queue(void)
@@ -85,9 +85,9 @@ static uint16_t* leave_string(int64_t* exception)
 }
 
 #define ENTER enter(__func__)
-#define I(i, v) (args[i] = (int64_t)(v))
-#define P(i, v) (args[i] = (int64_t)(intptr_t)(v))
-#define F(i, v) (float_args[i] = (v))
+#define I(i, v) (recorded_args[i] = (int64_t)(v))
+#define P(i, v) (recorded_args[i] = (int64_t)(intptr_t)(v))
+#define F(i, v) (recorded_float_args[i] = (v))
 #define S(i, v) record_string(i, v)
 
 /* Control exports. */
@@ -96,9 +96,9 @@ EXPORT void engine_return_float(double value) { queued_float = value; }
 EXPORT void engine_return_string(const uint16_t* value) { free(queued_string); queued_string = copy_string(value); }
 EXPORT void engine_throw(int64_t exception) { queued_exception = exception; }
 EXPORT const char* engine_last_call(void) { return last_call; }
-EXPORT int64_t engine_arg(int32_t i) { return args[i]; }
-EXPORT double engine_float_arg(int32_t i) { return float_args[i]; }
-EXPORT const uint16_t* engine_string_arg(int32_t i) { return string_args[i]; }
+EXPORT int64_t engine_arg(int32_t i) { return recorded_args[i]; }
+EXPORT double engine_float_arg(int32_t i) { return recorded_float_args[i]; }
+EXPORT const uint16_t* engine_string_arg(int32_t i) { return recorded_string_args[i]; }
 
 /* Entry points, one for each declared in PInvokeCalls. */
 /* Program.cs */
@@ -379,3 +379,221 @@ EXPORT void Gizmos_CUSTOM_INTERNAL_CALL_DrawMesh(void* mesh, int32_t submeshInde
 EXPORT void Gizmos_CUSTOM_INTERNAL_CALL_DrawWireMesh(void* mesh, int32_t submeshIndex, void* position, void* rotation, void* scale, int64_t* exception) { ENTER; P(0, mesh); I(1, submeshIndex); P(2, position); P(3, rotation); P(4, scale); leave(exception); }
 EXPORT void Avatar_CUSTOM_INTERNAL_CALL_GetZYPostQ(void* self, int32_t humanId, void* parentQ, void* q, void* paramValue, int64_t* exception) { ENTER; P(0, self); I(1, humanId); P(2, parentQ); P(3, q); P(4, paramValue); leave(exception); }
 EXPORT void ComputeShader_CUSTOM_SetTexture(void* self, int32_t kernelIndex, int32_t nameID, void* texture, int64_t* exception) { ENTER; P(0, self); I(1, kernelIndex); I(2, nameID); P(3, texture); leave(exception); }
+
+/* InternalCalls.2.cs */
+EXPORT int64_t TrailRenderer_Get_Custom_PropColorGradient(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t LineRenderer_Get_Custom_PropWidthCurve(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t LineRenderer_Get_Custom_PropColorGradient(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t LightProbes_Get_Custom_PropPositions(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t LightProbes_Get_Custom_PropBakedProbes(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t MeshRenderer_Get_Custom_PropAdditionalVertexStreams(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t GUITexture_Get_Custom_PropTexture(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t GUITexture_Get_Custom_PropBorder(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t Light_Get_Custom_PropCookie(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t Light_Get_Custom_PropFlare(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t LightProbeGroup_Get_Custom_PropProbePositions(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t LODGroup_CUSTOM_GetLODs(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t Mesh_Get_Custom_PropBoneWeights(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t Mesh_Get_Custom_PropBindposes(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t ReflectionProbe_Get_Custom_PropBakedTexture(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t ReflectionProbe_Get_Custom_PropCustomBakedTexture(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t ReflectionProbe_Get_Custom_PropTexture(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t Shader_CUSTOM_Find(const uint16_t* name, int64_t* exception) { ENTER; S(0, name); return leave(exception); }
+EXPORT int64_t Shader_CUSTOM_FindBuiltin(const uint16_t* name, int64_t* exception) { ENTER; S(0, name); return leave(exception); }
+EXPORT int64_t Material_Get_Custom_PropShader(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t Material_Get_Custom_PropShaderKeywords(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t Sprite_Get_Custom_PropTexture(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t Sprite_Get_Custom_PropAssociatedAlphaSplitTexture(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t Sprite_Get_Custom_PropVertices(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t Sprite_Get_Custom_PropTriangles(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t Sprite_Get_Custom_PropUv(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t SpriteRenderer_CUSTOM_GetSprite_INTERNAL(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t ProceduralMaterial_CUSTOM_GetProceduralPropertyDescriptions(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t ProceduralMaterial_CUSTOM_GetGeneratedTextures(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t ProceduralTexture_CUSTOM_GetProceduralMaterial(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t TextAsset_Get_Custom_PropBytes(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t Texture2D_CUSTOM_GetRawTextureData(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t Texture2D_CUSTOM_EncodeToPNG(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t PlayableHandle_CUSTOM_INTERNAL_CALL_GetScriptInstance(void* playable, int64_t* exception) { ENTER; P(0, playable); return leave(exception); }
+EXPORT int64_t PlayableOutput_CUSTOM_GetInternalReferenceObject(void* output, int64_t* exception) { ENTER; P(0, output); return leave(exception); }
+EXPORT int64_t PlayableOutput_CUSTOM_GetInternalUserData(void* output, int64_t* exception) { ENTER; P(0, output); return leave(exception); }
+EXPORT int64_t SceneManager_CUSTOM_INTERNAL_CALL_UnloadSceneAsyncInternal(void* scene, int64_t* exception) { ENTER; P(0, scene); return leave(exception); }
+EXPORT int64_t File_CUSTOM_ReadAllBytes(const uint16_t* path, int64_t* exception) { ENTER; S(0, path); return leave(exception); }
+EXPORT int64_t Sampler_CUSTOM_GetSamplerInternal(const uint16_t* name, int64_t* exception) { ENTER; S(0, name); return leave(exception); }
+EXPORT int64_t CustomSampler_CUSTOM_CreateInternal(const uint16_t* name, int64_t* exception) { ENTER; S(0, name); return leave(exception); }
+EXPORT int64_t Transform_Get_Custom_PropParentInternal(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t Transform_Get_Custom_PropRoot(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t RectTransform_Get_Custom_PropDrivenByObject(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t ParticleSystem_MainModule_CUSTOM_GetCustomSimulationSpace(void* system, int64_t* exception) { ENTER; P(0, system); return leave(exception); }
+EXPORT int64_t ParticleSystem_ShapeModule_CUSTOM_GetMesh(void* system, int64_t* exception) { ENTER; P(0, system); return leave(exception); }
+EXPORT int64_t ParticleSystem_ShapeModule_CUSTOM_GetMeshRenderer(void* system, int64_t* exception) { ENTER; P(0, system); return leave(exception); }
+EXPORT int64_t ParticleSystem_ShapeModule_CUSTOM_GetSkinnedMeshRenderer(void* system, int64_t* exception) { ENTER; P(0, system); return leave(exception); }
+EXPORT int64_t ParticleSystem_LightsModule_CUSTOM_GetLightPrefab(void* system, int64_t* exception) { ENTER; P(0, system); return leave(exception); }
+
+/* InternalCalls.3.cs */
+EXPORT int64_t ParticleSystemRenderer_Get_Custom_PropMesh(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t ParticleSystemRenderer_Get_Custom_PropTrailMaterial(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t ParticleSystemRenderer_CUSTOM_GetActiveVertexStreamsInternalWinRT(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t Joint_Get_Custom_PropConnectedBody(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t MeshCollider_Get_Custom_PropSharedMesh(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t Rigidbody2D_Get_Custom_PropSharedMaterial(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t EdgeCollider2D_Get_Custom_PropPoints(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t PolygonCollider2D_Get_Custom_PropPoints(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t Joint2D_Get_Custom_PropConnectedBody(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t Cloth_Get_Custom_PropVertices(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t Cloth_Get_Custom_PropNormals(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t Cloth_Get_Custom_PropCoefficients(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t Cloth_Get_Custom_PropCapsuleColliders(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t Cloth_Get_Custom_PropSphereColliders(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t NavMeshAgent_CUSTOM_GetOwnerInternal(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t OffMeshLink_Get_Custom_PropStartTransform(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t OffMeshLink_Get_Custom_PropEndTransform(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t AudioSource_Get_Custom_PropClip(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t AudioSource_Get_Custom_PropOutputAudioMixerGroup(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t AudioLowPassFilter_Get_Custom_PropCustomCutoffCurve(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t AudioMixer_Get_Custom_PropOutputAudioMixerGroup(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t AudioMixerSnapshot_Get_Custom_PropAudioMixer(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t AudioMixerGroup_Get_Custom_PropAudioMixer(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t MovieTexture_Get_Custom_PropAudioClip(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t RuntimeAnimatorController_Get_Custom_PropAnimationClips(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t AnimatorOverrideController_Get_Custom_PropRuntimeAnimatorController(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t AnimationClip_CUSTOM_GetEventsInternal(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t Animation_Get_Custom_PropClip(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t Animator_Get_Custom_PropParameters(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t Animator_Get_Custom_PropAvatarRoot(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t Animator_Get_Custom_PropRuntimeAnimatorController(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t Animator_Get_Custom_PropAvatar(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t AnimatorControllerPlayable_CUSTOM_INTERNAL_CALL_GetAnimatorControllerInternal(void* handle, int64_t* exception) { ENTER; P(0, handle); return leave(exception); }
+EXPORT int64_t AnimatorControllerPlayable_CUSTOM_INTERNAL_CALL_GetParametersArrayInternal(void* handle, int64_t* exception) { ENTER; P(0, handle); return leave(exception); }
+EXPORT int64_t AnimationClipPlayable_CUSTOM_INTERNAL_CALL_GetAnimationClip(void* handle, int64_t* exception) { ENTER; P(0, handle); return leave(exception); }
+EXPORT int64_t AnimationPlayableOutput_CUSTOM_InternalGetTarget(void* output, int64_t* exception) { ENTER; P(0, output); return leave(exception); }
+EXPORT int64_t TerrainData_Get_Custom_PropDetailPrototypes(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t TerrainData_Get_Custom_PropTreeInstances(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t TerrainData_Get_Custom_PropTreePrototypes(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t TerrainData_Get_Custom_PropSplatPrototypes(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t Terrain_CUSTOM_GetTerrainDataInternal(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t Terrain_Get_Custom_PropTerrainData(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t Terrain_Get_Custom_PropMaterialTemplate(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t Terrain_CUSTOM_CreateTerrainGameObject(void* assignTerrain, int64_t* exception) { ENTER; P(0, assignTerrain); return leave(exception); }
+EXPORT int64_t Tree_Get_Custom_PropData(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t GUIText_Get_Custom_PropMaterial(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t GUIText_Get_Custom_PropFont(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+
+/* InternalCalls.4.cs */
+EXPORT int64_t TextMesh_Get_Custom_PropFont(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t Font_Get_Custom_PropMaterial(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t Font_Get_Custom_PropFontNames(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t Font_Get_Custom_PropCharacterInfo(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t Canvas_Get_Custom_PropWorldCamera(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t Canvas_Get_Custom_PropRootCanvas(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t TerrainCollider_Get_Custom_PropTerrainData(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t VideoPlayer_Get_Custom_PropClip(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t VideoPlayer_Get_Custom_PropTargetCamera(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t VideoPlayer_Get_Custom_PropTargetTexture(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t VideoPlayer_Get_Custom_PropTargetMaterialRenderer(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t VideoPlayer_Get_Custom_PropTexture(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t ParticleEmitter_Get_Custom_PropParticles(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t ParticleAnimator_Get_Custom_PropColorAnimation(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT int64_t ParticleRenderer_Get_Custom_PropUvTiles(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
+EXPORT void AndroidJNI_CUSTOM_INTERNAL_CALL_NewBooleanArray(int32_t size, void* paramValue, int64_t* exception) { ENTER; I(0, size); P(1, paramValue); leave(exception); }
+EXPORT void AndroidJNI_CUSTOM_INTERNAL_CALL_NewByteArray(int32_t size, void* paramValue, int64_t* exception) { ENTER; I(0, size); P(1, paramValue); leave(exception); }
+EXPORT void AndroidJNI_CUSTOM_INTERNAL_CALL_NewCharArray(int32_t size, void* paramValue, int64_t* exception) { ENTER; I(0, size); P(1, paramValue); leave(exception); }
+EXPORT void AndroidJNI_CUSTOM_INTERNAL_CALL_NewShortArray(int32_t size, void* paramValue, int64_t* exception) { ENTER; I(0, size); P(1, paramValue); leave(exception); }
+EXPORT void AndroidJNI_CUSTOM_INTERNAL_CALL_NewIntArray(int32_t size, void* paramValue, int64_t* exception) { ENTER; I(0, size); P(1, paramValue); leave(exception); }
+EXPORT void AndroidJNI_CUSTOM_INTERNAL_CALL_NewLongArray(int32_t size, void* paramValue, int64_t* exception) { ENTER; I(0, size); P(1, paramValue); leave(exception); }
+EXPORT void AndroidJNI_CUSTOM_INTERNAL_CALL_NewFloatArray(int32_t size, void* paramValue, int64_t* exception) { ENTER; I(0, size); P(1, paramValue); leave(exception); }
+EXPORT void AndroidJNI_CUSTOM_INTERNAL_CALL_NewDoubleArray(int32_t size, void* paramValue, int64_t* exception) { ENTER; I(0, size); P(1, paramValue); leave(exception); }
+EXPORT void EventProvider_CUSTOM_WriteCustomEvent(int32_t paramValue, const uint16_t* text, int64_t* exception) { ENTER; I(0, paramValue); S(1, text); leave(exception); }
+EXPORT void Graphics_CUSTOM_Internal_SetRandomWriteTargetRT(int32_t index, void* uav, int64_t* exception) { ENTER; I(0, index); P(1, uav); leave(exception); }
+EXPORT void GL_CUSTOM_INTERNAL_CALL_MultiTexCoord(int32_t unit, void* v, int64_t* exception) { ENTER; I(0, unit); P(1, v); leave(exception); }
+EXPORT void Gyroscope_CUSTOM_INTERNAL_CALL_rotationRate_Internal(int32_t idx, void* paramValue, int64_t* exception) { ENTER; I(0, idx); P(1, paramValue); leave(exception); }
+EXPORT void Gyroscope_CUSTOM_INTERNAL_CALL_rotationRateUnbiased_Internal(int32_t idx, void* paramValue, int64_t* exception) { ENTER; I(0, idx); P(1, paramValue); leave(exception); }
+EXPORT void Gyroscope_CUSTOM_INTERNAL_CALL_gravity_Internal(int32_t idx, void* paramValue, int64_t* exception) { ENTER; I(0, idx); P(1, paramValue); leave(exception); }
+EXPORT void Gyroscope_CUSTOM_INTERNAL_CALL_userAcceleration_Internal(int32_t idx, void* paramValue, int64_t* exception) { ENTER; I(0, idx); P(1, paramValue); leave(exception); }
+EXPORT void Gyroscope_CUSTOM_INTERNAL_CALL_attitude_Internal(int32_t idx, void* paramValue, int64_t* exception) { ENTER; I(0, idx); P(1, paramValue); leave(exception); }
+EXPORT void Input_CUSTOM_INTERNAL_CALL_GetAccelerationEvent(int32_t index, void* paramValue, int64_t* exception) { ENTER; I(0, index); P(1, paramValue); leave(exception); }
+EXPORT void Input_CUSTOM_INTERNAL_CALL_GetTouch(int32_t index, void* paramValue, int64_t* exception) { ENTER; I(0, index); P(1, paramValue); leave(exception); }
+EXPORT void GraphicsSettings_CUSTOM_SetCustomShader(int32_t type, void* shader, int64_t* exception) { ENTER; I(0, type); P(1, shader); leave(exception); }
+EXPORT void Shader_CUSTOM_INTERNAL_CALL_SetGlobalVectorImpl(int32_t nameID, void* paramValue, int64_t* exception) { ENTER; I(0, nameID); P(1, paramValue); leave(exception); }
+EXPORT void Shader_CUSTOM_INTERNAL_CALL_SetGlobalColorImpl(int32_t nameID, void* paramValue, int64_t* exception) { ENTER; I(0, nameID); P(1, paramValue); leave(exception); }
+EXPORT void Shader_CUSTOM_INTERNAL_CALL_SetGlobalMatrixImpl(int32_t nameID, void* paramValue, int64_t* exception) { ENTER; I(0, nameID); P(1, paramValue); leave(exception); }
+EXPORT void Shader_CUSTOM_SetGlobalTextureImpl(int32_t nameID, void* paramValue, int64_t* exception) { ENTER; I(0, nameID); P(1, paramValue); leave(exception); }
+EXPORT void Shader_CUSTOM_INTERNAL_CALL_GetGlobalVectorImpl(int32_t nameID, void* paramValue, int64_t* exception) { ENTER; I(0, nameID); P(1, paramValue); leave(exception); }
+EXPORT void Shader_CUSTOM_INTERNAL_CALL_GetGlobalColorImpl(int32_t nameID, void* paramValue, int64_t* exception) { ENTER; I(0, nameID); P(1, paramValue); leave(exception); }
+EXPORT void Shader_CUSTOM_INTERNAL_CALL_GetGlobalMatrixImpl(int32_t nameID, void* paramValue, int64_t* exception) { ENTER; I(0, nameID); P(1, paramValue); leave(exception); }
+EXPORT void Scene_CUSTOM_SetNameInternal(int32_t sceneHandle, const uint16_t* name, int64_t* exception) { ENTER; I(0, sceneHandle); S(1, name); leave(exception); }
+EXPORT void SceneManager_CUSTOM_INTERNAL_CALL_GetSceneByBuildIndex(int32_t buildIndex, void* paramValue, int64_t* exception) { ENTER; I(0, buildIndex); P(1, paramValue); leave(exception); }
+EXPORT void SceneManager_CUSTOM_INTERNAL_CALL_GetSceneAt(int32_t index, void* paramValue, int64_t* exception) { ENTER; I(0, index); P(1, paramValue); leave(exception); }
+EXPORT void Toast_CUSTOM_SetArguments(int32_t id, const uint16_t* args, int64_t* exception) { ENTER; I(0, id); S(1, args); leave(exception); }
+EXPORT void NavMesh_CUSTOM_INTERNAL_CALL_GetSettingsByID(int32_t agentTypeID, void* paramValue, int64_t* exception) { ENTER; I(0, agentTypeID); P(1, paramValue); leave(exception); }
+EXPORT void NavMesh_CUSTOM_INTERNAL_CALL_GetSettingsByIndex(int32_t index, void* paramValue, int64_t* exception) { ENTER; I(0, index); P(1, paramValue); leave(exception); }
+EXPORT void GUILayoutUtility_CUSTOM_INTERNAL_CALL_Internal_GetWindowRect(int32_t windowID, void* paramValue, int64_t* exception) { ENTER; I(0, windowID); P(1, paramValue); leave(exception); }
+EXPORT void GUILayoutUtility_CUSTOM_INTERNAL_CALL_Internal_MoveWindow(int32_t windowID, void* r, int64_t* exception) { ENTER; I(0, windowID); P(1, r); leave(exception); }
+EXPORT void NetworkTransport_CUSTOM_DisconnectNetworkHost(int32_t hostId, void* error, int64_t* exception) { ENTER; I(0, hostId); P(1, error); leave(exception); }
+EXPORT void UnityAdsSettings_CUSTOM_SetGameId(int32_t platform, const uint16_t* gameId, int64_t* exception) { ENTER; I(0, platform); S(1, gameId); leave(exception); }
+EXPORT void InputTracking_CUSTOM_INTERNAL_CALL_GetLocalPosition(int32_t node, void* paramValue, int64_t* exception) { ENTER; I(0, node); P(1, paramValue); leave(exception); }
+EXPORT void InputTracking_CUSTOM_INTERNAL_CALL_GetLocalRotation(int32_t node, void* paramValue, int64_t* exception) { ENTER; I(0, node); P(1, paramValue); leave(exception); }
+EXPORT void AndroidJNI_CUSTOM_INTERNAL_CALL_NewObjectArray(int32_t size, void* clazz, void* obj, void* paramValue, int64_t* exception) { ENTER; I(0, size); P(1, clazz); P(2, obj); P(3, paramValue); leave(exception); }
+
+/* InternalCalls.5.cs */
+EXPORT void GL_CUSTOM_BeginInternal(int32_t mode, int64_t* exception) { ENTER; I(0, mode); leave(exception); }
+EXPORT void GL_CUSTOM_IssuePluginEvent(int32_t eventID, int64_t* exception) { ENTER; I(0, eventID); leave(exception); }
+EXPORT void Handheld_CUSTOM_SetActivityIndicatorStyleImpl(int32_t style, int64_t* exception) { ENTER; I(0, style); leave(exception); }
+EXPORT void Input_Set_Custom_PropImeCompositionMode(int32_t paramValue, int64_t* exception) { ENTER; I(0, paramValue); leave(exception); }
+EXPORT void Light_Set_Custom_PropPixelLightCount(int32_t paramValue, int64_t* exception) { ENTER; I(0, paramValue); leave(exception); }
+EXPORT void Random_Set_Custom_PropSeed(int32_t paramValue, int64_t* exception) { ENTER; I(0, paramValue); leave(exception); }
+EXPORT void Random_CUSTOM_InitState(int32_t seed, int64_t* exception) { ENTER; I(0, seed); leave(exception); }
+EXPORT void GraphicsSettings_Set_Custom_PropTransparencySortMode(int32_t paramValue, int64_t* exception) { ENTER; I(0, paramValue); leave(exception); }
+EXPORT void Shader_Set_Custom_PropGlobalMaximumLOD(int32_t paramValue, int64_t* exception) { ENTER; I(0, paramValue); leave(exception); }
+EXPORT void ProceduralMaterial_Set_Custom_PropSubstanceProcessorUsage(int32_t paramValue, int64_t* exception) { ENTER; I(0, paramValue); leave(exception); }
+EXPORT void Texture_Set_Custom_PropMasterTextureLimit(int32_t paramValue, int64_t* exception) { ENTER; I(0, paramValue); leave(exception); }
+EXPORT void Texture_Set_Custom_PropAnisotropicFiltering(int32_t paramValue, int64_t* exception) { ENTER; I(0, paramValue); leave(exception); }
+EXPORT void Time_Set_Custom_PropCaptureFramerate(int32_t paramValue, int64_t* exception) { ENTER; I(0, paramValue); leave(exception); }
+EXPORT void GIDebugVisualisation_Set_Custom_PropTexType(int32_t paramValue, int64_t* exception) { ENTER; I(0, paramValue); leave(exception); }
+EXPORT void GIDebugVisualisation_CUSTOM_CycleSkipInstances(int32_t skip, int64_t* exception) { ENTER; I(0, skip); leave(exception); }
+EXPORT void GIDebugVisualisation_CUSTOM_CycleSkipSystems(int32_t skip, int64_t* exception) { ENTER; I(0, skip); leave(exception); }
+EXPORT void Toast_CUSTOM_Show(int32_t id, int64_t* exception) { ENTER; I(0, id); leave(exception); }
+EXPORT void Toast_CUSTOM_Hide(int32_t id, int64_t* exception) { ENTER; I(0, id); leave(exception); }
+EXPORT void Profiler_Set_Custom_PropMaxNumberOfSamplesPerFrame(int32_t paramValue, int64_t* exception) { ENTER; I(0, paramValue); leave(exception); }
+EXPORT void Physics_Set_Custom_PropDefaultSolverIterations(int32_t paramValue, int64_t* exception) { ENTER; I(0, paramValue); leave(exception); }
+EXPORT void Physics_Set_Custom_PropDefaultSolverVelocityIterations(int32_t paramValue, int64_t* exception) { ENTER; I(0, paramValue); leave(exception); }
+EXPORT void Physics2D_Set_Custom_PropVelocityIterations(int32_t paramValue, int64_t* exception) { ENTER; I(0, paramValue); leave(exception); }
+EXPORT void Physics2D_Set_Custom_PropPositionIterations(int32_t paramValue, int64_t* exception) { ENTER; I(0, paramValue); leave(exception); }
+EXPORT void NavMesh_CUSTOM_SetPathfindingIterationsPerFrame(int32_t iter, int64_t* exception) { ENTER; I(0, iter); leave(exception); }
+EXPORT void NavMesh_CUSTOM_RemoveNavMeshDataInternal(int32_t handle, int64_t* exception) { ENTER; I(0, handle); leave(exception); }
+EXPORT void NavMesh_CUSTOM_RemoveLinkInternal(int32_t handle, int64_t* exception) { ENTER; I(0, handle); leave(exception); }
+EXPORT void NavMesh_CUSTOM_RemoveSettings(int32_t agentTypeID, int64_t* exception) { ENTER; I(0, agentTypeID); leave(exception); }
+EXPORT void AudioSettings_Set_Custom_PropSpeakerMode(int32_t paramValue, int64_t* exception) { ENTER; I(0, paramValue); leave(exception); }
+EXPORT void AudioSettings_Set_Custom_PropOutputSampleRate(int32_t paramValue, int64_t* exception) { ENTER; I(0, paramValue); leave(exception); }
+EXPORT void GUI_Set_Custom_PropDepth(int32_t paramValue, int64_t* exception) { ENTER; I(0, paramValue); leave(exception); }
+EXPORT void GUI_CUSTOM_BringWindowToFront(int32_t windowID, int64_t* exception) { ENTER; I(0, windowID); leave(exception); }
+EXPORT void GUI_CUSTOM_BringWindowToBack(int32_t windowID, int64_t* exception) { ENTER; I(0, windowID); leave(exception); }
+EXPORT void GUI_CUSTOM_FocusWindow(int32_t windowID, int64_t* exception) { ENTER; I(0, windowID); leave(exception); }
+EXPORT void GUIUtility_CUSTOM_Internal_SetHotControl(int32_t paramValue, int64_t* exception) { ENTER; I(0, paramValue); leave(exception); }
+EXPORT void GUIUtility_CUSTOM_Internal_SetKeyboardControl(int32_t paramValue, int64_t* exception) { ENTER; I(0, paramValue); leave(exception); }
+EXPORT void GUIUtility_CUSTOM_Internal_BeginContainer(int32_t instanceID, int64_t* exception) { ENTER; I(0, instanceID); leave(exception); }
+EXPORT void NetworkTransport_CUSTOM_AddSceneId(int32_t id, int64_t* exception) { ENTER; I(0, id); leave(exception); }
+EXPORT void UnityConnectSettings_Set_Custom_PropTestInitMode(int32_t paramValue, int64_t* exception) { ENTER; I(0, paramValue); leave(exception); }
+EXPORT void Application_CUSTOM_SetStackTraceLogType(int32_t logType, int32_t stackTraceType, int64_t* exception) { ENTER; I(0, logType); I(1, stackTraceType); leave(exception); }
+EXPORT void GraphicsSettings_CUSTOM_SetShaderMode(int32_t type, int32_t mode, int64_t* exception) { ENTER; I(0, type); I(1, mode); leave(exception); }
+EXPORT void Shader_CUSTOM_SetGlobalIntImpl(int32_t nameID, int32_t paramValue, int64_t* exception) { ENTER; I(0, nameID); I(1, paramValue); leave(exception); }
+EXPORT void Texture_CUSTOM_SetGlobalAnisotropicFilteringLimits(int32_t forcedMin, int32_t globalMax, int64_t* exception) { ENTER; I(0, forcedMin); I(1, globalMax); leave(exception); }
+EXPORT void Physics2D_CUSTOM_SetLayerCollisionMask(int32_t layer, int32_t layerMask, int64_t* exception) { ENTER; I(0, layer); I(1, layerMask); leave(exception); }
+EXPORT void AudioSettings_CUSTOM_SetDSPBufferSize(int32_t bufferLength, int32_t numBuffers, int64_t* exception) { ENTER; I(0, bufferLength); I(1, numBuffers); leave(exception); }
+EXPORT int64_t Application_CUSTOM_RequestUserAuthorization(int32_t mode, int64_t* exception) { ENTER; I(0, mode); return leave(exception); }
+EXPORT int64_t Object_CUSTOM_FindObjectsOfType(int32_t type, int64_t* exception) { ENTER; I(0, type); return leave(exception); }
+EXPORT int64_t Object_CUSTOM_FindSceneObjectsOfType(int32_t type, int64_t* exception) { ENTER; I(0, type); return leave(exception); }
+EXPORT int64_t Object_CUSTOM_FindObjectsOfTypeIncludingAssets(int32_t type, int64_t* exception) { ENTER; I(0, type); return leave(exception); }
+EXPORT int64_t ScriptableObject_CUSTOM_CreateInstanceFromType(int32_t type, int64_t* exception) { ENTER; I(0, type); return leave(exception); }
+EXPORT int64_t GameObject_CUSTOM_CreatePrimitive(int32_t type, int64_t* exception) { ENTER; I(0, type); return leave(exception); }
+EXPORT int64_t CombineInstanceHelper_CUSTOM_GetMesh(int32_t instanceID, int64_t* exception) { ENTER; I(0, instanceID); return leave(exception); }
+EXPORT int64_t GraphicsSettings_CUSTOM_GetCustomShader(int32_t type, int64_t* exception) { ENTER; I(0, type); return leave(exception); }
+EXPORT int64_t Resources_CUSTOM_FindObjectsOfTypeAll(int32_t type, int64_t* exception) { ENTER; I(0, type); return leave(exception); }
+EXPORT int64_t Shader_CUSTOM_GetGlobalTextureImpl(int32_t nameID, int64_t* exception) { ENTER; I(0, nameID); return leave(exception); }
+EXPORT int64_t Shader_CUSTOM_GetGlobalFloatArrayImpl(int32_t nameID, int64_t* exception) { ENTER; I(0, nameID); return leave(exception); }
+EXPORT int64_t Shader_CUSTOM_GetGlobalVectorArrayImpl(int32_t nameID, int64_t* exception) { ENTER; I(0, nameID); return leave(exception); }
+EXPORT int64_t Shader_CUSTOM_GetGlobalMatrixArrayImpl(int32_t nameID, int64_t* exception) { ENTER; I(0, nameID); return leave(exception); }
+EXPORT int64_t VisibleLight_CUSTOM_GetLightObject(int32_t instanceId, int64_t* exception) { ENTER; I(0, instanceId); return leave(exception); }
+EXPORT int64_t VisibleReflectionProbe_CUSTOM_GetTextureObject(int32_t textureId, int64_t* exception) { ENTER; I(0, textureId); return leave(exception); }
+EXPORT int64_t VisibleReflectionProbe_CUSTOM_GetReflectionProbeObject(int32_t instanceId, int64_t* exception) { ENTER; I(0, instanceId); return leave(exception); }
+EXPORT int64_t ParticleCollisionEvent_CUSTOM_InstanceIDToColliderComponent(int32_t instanceID, int64_t* exception) { ENTER; I(0, instanceID); return leave(exception); }
