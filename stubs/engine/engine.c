@@ -597,3 +597,202 @@ EXPORT int64_t VisibleLight_CUSTOM_GetLightObject(int32_t instanceId, int64_t* e
 EXPORT int64_t VisibleReflectionProbe_CUSTOM_GetTextureObject(int32_t textureId, int64_t* exception) { ENTER; I(0, textureId); return leave(exception); }
 EXPORT int64_t VisibleReflectionProbe_CUSTOM_GetReflectionProbeObject(int32_t instanceId, int64_t* exception) { ENTER; I(0, instanceId); return leave(exception); }
 EXPORT int64_t ParticleCollisionEvent_CUSTOM_InstanceIDToColliderComponent(int32_t instanceID, int64_t* exception) { ENTER; I(0, instanceID); return leave(exception); }
+
+/* InternalCalls.6.cs */
+EXPORT int64_t ContactPoint_CUSTOM_ColliderFromInstanceId(int32_t instanceID, int64_t* exception) { ENTER; I(0, instanceID); return leave(exception); }
+EXPORT int64_t Physics2D_CUSTOM_GetRigidbodyFromInstanceID(int32_t instanceID, int64_t* exception) { ENTER; I(0, instanceID); return leave(exception); }
+EXPORT int64_t Physics2D_CUSTOM_GetColliderFromInstanceID(int32_t instanceID, int64_t* exception) { ENTER; I(0, instanceID); return leave(exception); }
+EXPORT int64_t ClothSphereColliderPair_CUSTOM_SphereColliderFromInstanceID(int32_t instanceID, int64_t* exception) { ENTER; I(0, instanceID); return leave(exception); }
+EXPORT int64_t NavMesh_CUSTOM_InternalGetOwner(int32_t dataID, int64_t* exception) { ENTER; I(0, dataID); return leave(exception); }
+EXPORT int64_t NavMesh_CUSTOM_InternalGetLinkOwner(int32_t linkID, int64_t* exception) { ENTER; I(0, linkID); return leave(exception); }
+EXPORT int64_t AnimatorClipInfo_CUSTOM_ClipInstanceToScriptingObject(int32_t instanceID, int64_t* exception) { ENTER; I(0, instanceID); return leave(exception); }
+EXPORT int64_t GUIUtility_CUSTOM_Internal_GetDefaultSkin(int32_t skinMode, int64_t* exception) { ENTER; I(0, skinMode); return leave(exception); }
+EXPORT int64_t GUIUtility_CUSTOM_Internal_GetBuiltinSkin(int32_t skin, int64_t* exception) { ENTER; I(0, skin); return leave(exception); }
+EXPORT void AsyncOperation_CUSTOM_InternalDestroy(int64_t self, int64_t* exception) { ENTER; I(0, self); leave(exception); }
+EXPORT void AssetBundleCreateRequest_CUSTOM_DisableCompatibilityChecks(int64_t self, int64_t* exception) { ENTER; I(0, self); leave(exception); }
+EXPORT void Coroutine_CUSTOM_ReleaseCoroutine(int64_t self, int64_t* exception) { ENTER; I(0, self); leave(exception); }
+EXPORT void ScriptableObject_CUSTOM_Internal_CreateScriptableObject(int64_t self, int64_t* exception) { ENTER; I(0, self); leave(exception); }
+EXPORT void BillboardAsset_CUSTOM_Internal_Create(int64_t obj, int64_t* exception) { ENTER; I(0, obj); leave(exception); }
+EXPORT void ComputeBuffer_CUSTOM_DestroyBuffer(int64_t buf, int64_t* exception) { ENTER; I(0, buf); leave(exception); }
+EXPORT void CullingGroup_CUSTOM_Dispose(int64_t self, int64_t* exception) { ENTER; I(0, self); leave(exception); }
+EXPORT void CullingGroup_CUSTOM_Init(int64_t self, int64_t* exception) { ENTER; I(0, self); leave(exception); }
+EXPORT void CullingGroup_CUSTOM_FinalizerFailure(int64_t self, int64_t* exception) { ENTER; I(0, self); leave(exception); }
+EXPORT void Debug_CUSTOM_GetDiagnosticSwitches(int64_t results, int64_t* exception) { ENTER; I(0, results); leave(exception); }
+EXPORT void Gradient_CUSTOM_Init(int64_t self, int64_t* exception) { ENTER; I(0, self); leave(exception); }
+EXPORT void Gradient_CUSTOM_Cleanup(int64_t self, int64_t* exception) { ENTER; I(0, self); leave(exception); }
+EXPORT void MaterialPropertyBlock_CUSTOM_InitBlock(int64_t self, int64_t* exception) { ENTER; I(0, self); leave(exception); }
+EXPORT void MaterialPropertyBlock_CUSTOM_DestroyBlock(int64_t self, int64_t* exception) { ENTER; I(0, self); leave(exception); }
+EXPORT void MaterialPropertyBlock_CUSTOM_Clear(int64_t self, int64_t* exception) { ENTER; I(0, self); leave(exception); }
+EXPORT void Graphics_CUSTOM_ExecuteCommandBuffer(int64_t buffer, int64_t* exception) { ENTER; I(0, buffer); leave(exception); }
+EXPORT void Graphics_CUSTOM_SetupVertexLights(int64_t lights, int64_t* exception) { ENTER; I(0, lights); leave(exception); }
+EXPORT void LightmapSettings_Set_Custom_PropLightmaps(int64_t paramValue, int64_t* exception) { ENTER; I(0, paramValue); leave(exception); }
+EXPORT void RectOffset_CUSTOM_Init(int64_t self, int64_t* exception) { ENTER; I(0, self); leave(exception); }
+EXPORT void RectOffset_CUSTOM_Cleanup(int64_t self, int64_t* exception) { ENTER; I(0, self); leave(exception); }
+EXPORT void TouchScreenKeyboard_CUSTOM_Destroy(int64_t self, int64_t* exception) { ENTER; I(0, self); leave(exception); }
+EXPORT void LocationService_CUSTOM_Stop(int64_t self, int64_t* exception) { ENTER; I(0, self); leave(exception); }
+EXPORT void AnimationCurve_CUSTOM_Cleanup(int64_t self, int64_t* exception) { ENTER; I(0, self); leave(exception); }
+EXPORT void Mesh_CUSTOM_Internal_Create(int64_t mono, int64_t* exception) { ENTER; I(0, mono); leave(exception); }
+EXPORT void Ping_CUSTOM_DestroyPing(int64_t self, int64_t* exception) { ENTER; I(0, self); leave(exception); }
+EXPORT void CommandBuffer_CUSTOM_InitBuffer(int64_t buf, int64_t* exception) { ENTER; I(0, buf); leave(exception); }
+EXPORT void CommandBuffer_CUSTOM_ReleaseBuffer(int64_t self, int64_t* exception) { ENTER; I(0, self); leave(exception); }
+EXPORT void CommandBuffer_CUSTOM_Clear(int64_t self, int64_t* exception) { ENTER; I(0, self); leave(exception); }
+EXPORT void ShaderVariantCollection_CUSTOM_Internal_Create(int64_t mono, int64_t* exception) { ENTER; I(0, mono); leave(exception); }
+EXPORT void RenderTexture_CUSTOM_Internal_CreateRenderTexture(int64_t rt, int64_t* exception) { ENTER; I(0, rt); leave(exception); }
+EXPORT void Recorder_CUSTOM_DisposeNative(int64_t self, int64_t* exception) { ENTER; I(0, self); leave(exception); }
+EXPORT void CustomSampler_CUSTOM_Begin(int64_t self, int64_t* exception) { ENTER; I(0, self); leave(exception); }
+EXPORT void CustomSampler_CUSTOM_End(int64_t self, int64_t* exception) { ENTER; I(0, self); leave(exception); }
+EXPORT void NavMeshPath_CUSTOM_NavMeshPath(int64_t self, int64_t* exception) { ENTER; I(0, self); leave(exception); }
+EXPORT void NavMeshPath_CUSTOM_DestroyNavMeshPath(int64_t self, int64_t* exception) { ENTER; I(0, self); leave(exception); }
+EXPORT void NavMeshPath_CUSTOM_ClearCornersInternal(int64_t self, int64_t* exception) { ENTER; I(0, self); leave(exception); }
+EXPORT void AnimationClip_CUSTOM_Internal_CreateAnimationClip(int64_t self, int64_t* exception) { ENTER; I(0, self); leave(exception); }
+EXPORT void AvatarMask_CUSTOM_Internal_Create(int64_t mono, int64_t* exception) { ENTER; I(0, mono); leave(exception); }
+EXPORT void HumanPoseHandler_CUSTOM_Dispose(int64_t self, int64_t* exception) { ENTER; I(0, self); leave(exception); }
+EXPORT void TextGenerator_CUSTOM_Init(int64_t self, int64_t* exception) { ENTER; I(0, self); leave(exception); }
+EXPORT void TextGenerator_CUSTOM_Dispose_cpp(int64_t self, int64_t* exception) { ENTER; I(0, self); leave(exception); }
+
+/* InternalCalls.7.cs */
+EXPORT int64_t AssetBundle_CUSTOM_LoadFromFile(const uint16_t* path, uint32_t crc, uint64_t offset, int64_t* exception) { ENTER; S(0, path); I(1, crc); I(2, offset); return leave(exception); }
+EXPORT int64_t AssetBundle_CUSTOM_LoadFromMemoryAsync(int64_t binary, uint32_t crc, int64_t* exception) { ENTER; I(0, binary); I(1, crc); return leave(exception); }
+EXPORT int64_t AssetBundle_CUSTOM_LoadFromMemory(int64_t binary, uint32_t crc, int64_t* exception) { ENTER; I(0, binary); I(1, crc); return leave(exception); }
+EXPORT int64_t AssetBundle_CUSTOM_Load(void* self, const uint16_t* name, int32_t type, int64_t* exception) { ENTER; P(0, self); S(1, name); I(2, type); return leave(exception); }
+EXPORT int64_t AssetBundle_CUSTOM_LoadAsync(void* self, const uint16_t* name, int32_t type, int64_t* exception) { ENTER; P(0, self); S(1, name); I(2, type); return leave(exception); }
+EXPORT int64_t AssetBundle_CUSTOM_LoadAsset_Internal(void* self, const uint16_t* name, int32_t type, int64_t* exception) { ENTER; P(0, self); S(1, name); I(2, type); return leave(exception); }
+EXPORT int64_t AssetBundle_CUSTOM_LoadAssetAsync_Internal(void* self, const uint16_t* name, int32_t type, int64_t* exception) { ENTER; P(0, self); S(1, name); I(2, type); return leave(exception); }
+EXPORT int64_t AssetBundle_CUSTOM_LoadAssetWithSubAssets_Internal(void* self, const uint16_t* name, int32_t type, int64_t* exception) { ENTER; P(0, self); S(1, name); I(2, type); return leave(exception); }
+EXPORT int64_t AssetBundle_CUSTOM_LoadAssetWithSubAssetsAsync_Internal(void* self, const uint16_t* name, int32_t type, int64_t* exception) { ENTER; P(0, self); S(1, name); I(2, type); return leave(exception); }
+EXPORT int64_t PlayableGraph_CUSTOM_INTERNAL_CALL_InternalCreateScriptPlayable(void* graph, void* handle, int32_t type, int64_t* exception) { ENTER; P(0, graph); P(1, handle); I(2, type); return leave(exception); }
+EXPORT int64_t AssetBundle_CUSTOM_LoadAll(void* self, int32_t type, int64_t* exception) { ENTER; P(0, self); I(1, type); return leave(exception); }
+EXPORT int64_t Camera_CUSTOM_GetCommandBuffers(void* self, int32_t evt, int64_t* exception) { ENTER; P(0, self); I(1, evt); return leave(exception); }
+EXPORT int64_t GameObject_CUSTOM_GetComponent(void* self, int32_t type, int64_t* exception) { ENTER; P(0, self); I(1, type); return leave(exception); }
+EXPORT int64_t GameObject_CUSTOM_GetComponentInParent(void* self, int32_t type, int64_t* exception) { ENTER; P(0, self); I(1, type); return leave(exception); }
+EXPORT int64_t GameObject_CUSTOM_Internal_AddComponentWithType(void* self, int32_t componentType, int64_t* exception) { ENTER; P(0, self); I(1, componentType); return leave(exception); }
+EXPORT int64_t Light_CUSTOM_GetCommandBuffers(void* self, int32_t evt, int64_t* exception) { ENTER; P(0, self); I(1, evt); return leave(exception); }
+EXPORT int64_t Mesh_CUSTOM_GetTrianglesImpl(void* self, int32_t submesh, int64_t* exception) { ENTER; P(0, self); I(1, submesh); return leave(exception); }
+EXPORT int64_t Mesh_CUSTOM_GetIndicesImpl(void* self, int32_t submesh, int64_t* exception) { ENTER; P(0, self); I(1, submesh); return leave(exception); }
+EXPORT int64_t Resources_CUSTOM_Load(const uint16_t* path, int32_t systemTypeInstance, int64_t* exception) { ENTER; S(0, path); I(1, systemTypeInstance); return leave(exception); }
+EXPORT int64_t Resources_CUSTOM_LoadAsync(const uint16_t* path, int32_t type, int64_t* exception) { ENTER; S(0, path); I(1, type); return leave(exception); }
+EXPORT int64_t Resources_CUSTOM_LoadAll(const uint16_t* path, int32_t systemTypeInstance, int64_t* exception) { ENTER; S(0, path); I(1, systemTypeInstance); return leave(exception); }
+EXPORT int64_t Material_CUSTOM_GetTextureImpl(void* self, int32_t nameID, int64_t* exception) { ENTER; P(0, self); I(1, nameID); return leave(exception); }
+EXPORT int64_t Material_CUSTOM_GetFloatArrayImpl(void* self, int32_t nameID, int64_t* exception) { ENTER; P(0, self); I(1, nameID); return leave(exception); }
+EXPORT int64_t Material_CUSTOM_GetVectorArrayImpl(void* self, int32_t nameID, int64_t* exception) { ENTER; P(0, self); I(1, nameID); return leave(exception); }
+EXPORT int64_t Material_CUSTOM_GetMatrixArrayImpl(void* self, int32_t nameID, int64_t* exception) { ENTER; P(0, self); I(1, nameID); return leave(exception); }
+EXPORT int64_t Material_CUSTOM_GetColorArrayImpl(void* self, int32_t nameID, int64_t* exception) { ENTER; P(0, self); I(1, nameID); return leave(exception); }
+EXPORT int64_t Texture2D_CUSTOM_GetPixels32(void* self, int32_t miplevel, int64_t* exception) { ENTER; P(0, self); I(1, miplevel); return leave(exception); }
+EXPORT int64_t Texture2D_CUSTOM_EncodeToJPG(void* self, int32_t quality, int64_t* exception) { ENTER; P(0, self); I(1, quality); return leave(exception); }
+EXPORT int64_t Texture2D_CUSTOM_EncodeToEXR(void* self, int32_t flags, int64_t* exception) { ENTER; P(0, self); I(1, flags); return leave(exception); }
+EXPORT int64_t Texture3D_CUSTOM_GetPixels(void* self, int32_t miplevel, int64_t* exception) { ENTER; P(0, self); I(1, miplevel); return leave(exception); }
+EXPORT int64_t Texture3D_CUSTOM_GetPixels32(void* self, int32_t miplevel, int64_t* exception) { ENTER; P(0, self); I(1, miplevel); return leave(exception); }
+EXPORT int64_t Transform_CUSTOM_GetChild(void* self, int32_t index, int64_t* exception) { ENTER; P(0, self); I(1, index); return leave(exception); }
+EXPORT int64_t ParticleSystem_CUSTOM_GetCustomParticleDataInternalWinRT(void* self, int32_t streamIndex, int64_t* exception) { ENTER; P(0, self); I(1, streamIndex); return leave(exception); }
+EXPORT int64_t ParticleSystem_CollisionModule_CUSTOM_GetPlane(void* system, int32_t index, int64_t* exception) { ENTER; P(0, system); I(1, index); return leave(exception); }
+EXPORT int64_t ParticleSystem_TriggerModule_CUSTOM_GetCollider(void* system, int32_t index, int64_t* exception) { ENTER; P(0, system); I(1, index); return leave(exception); }
+EXPORT int64_t ParticleSystem_SubEmittersModule_CUSTOM_GetBirth(void* system, int32_t index, int64_t* exception) { ENTER; P(0, system); I(1, index); return leave(exception); }
+EXPORT int64_t ParticleSystem_SubEmittersModule_CUSTOM_GetCollision(void* system, int32_t index, int64_t* exception) { ENTER; P(0, system); I(1, index); return leave(exception); }
+EXPORT int64_t ParticleSystem_SubEmittersModule_CUSTOM_GetDeath(void* system, int32_t index, int64_t* exception) { ENTER; P(0, system); I(1, index); return leave(exception); }
+EXPORT int64_t ParticleSystem_SubEmittersModule_CUSTOM_GetSubEmitterSystem(void* system, int32_t index, int64_t* exception) { ENTER; P(0, system); I(1, index); return leave(exception); }
+EXPORT int64_t ParticleSystemExtensionsImpl_CUSTOM_GetTriggerParticlesInternalWinRT(void* ps, int32_t type, int64_t* exception) { ENTER; P(0, ps); I(1, type); return leave(exception); }
+EXPORT int64_t PolygonCollider2D_CUSTOM_GetPath(void* self, int32_t index, int64_t* exception) { ENTER; P(0, self); I(1, index); return leave(exception); }
+EXPORT int64_t OffMeshLinkData_CUSTOM_GetOffMeshLinkInternal(void* self, int32_t instanceID, int64_t* exception) { ENTER; P(0, self); I(1, instanceID); return leave(exception); }
+EXPORT int64_t NavMeshBuildSource_CUSTOM_InternalGetComponent(void* self, int32_t instanceID, int64_t* exception) { ENTER; P(0, self); I(1, instanceID); return leave(exception); }
+EXPORT int64_t NavMeshBuildSource_CUSTOM_InternalGetObject(void* self, int32_t instanceID, int64_t* exception) { ENTER; P(0, self); I(1, instanceID); return leave(exception); }
+
+/* InternalCalls.8.cs */
+EXPORT int64_t NavMeshBuildMarkup_CUSTOM_InternalGetRootGO(void* self, int32_t instanceID, int64_t* exception) { ENTER; P(0, self); I(1, instanceID); return leave(exception); }
+EXPORT int64_t AudioSource_CUSTOM_GetCustomCurve(void* self, int32_t type, int64_t* exception) { ENTER; P(0, self); I(1, type); return leave(exception); }
+EXPORT int64_t AnimatorOverrideController_CUSTOM_Internal_GetOriginalClip(void* self, int32_t index, int64_t* exception) { ENTER; P(0, self); I(1, index); return leave(exception); }
+EXPORT int64_t Animation_CUSTOM_GetStateAtIndex(void* self, int32_t index, int64_t* exception) { ENTER; P(0, self); I(1, index); return leave(exception); }
+EXPORT int64_t Animator_CUSTOM_GetBehaviour(void* self, int32_t type, int64_t* exception) { ENTER; P(0, self); I(1, type); return leave(exception); }
+EXPORT int64_t Animator_CUSTOM_GetBehaviours(void* self, int32_t type, int64_t* exception) { ENTER; P(0, self); I(1, type); return leave(exception); }
+EXPORT int64_t Animator_CUSTOM_GetCurrentAnimatorClipInfo(void* self, int32_t layerIndex, int64_t* exception) { ENTER; P(0, self); I(1, layerIndex); return leave(exception); }
+EXPORT int64_t Animator_CUSTOM_GetNextAnimatorClipInfo(void* self, int32_t layerIndex, int64_t* exception) { ENTER; P(0, self); I(1, layerIndex); return leave(exception); }
+EXPORT int64_t Animator_CUSTOM_GetBoneTransformInternal(void* self, int32_t humanBoneId, int64_t* exception) { ENTER; P(0, self); I(1, humanBoneId); return leave(exception); }
+EXPORT int64_t AnimatorControllerPlayable_CUSTOM_INTERNAL_CALL_GetCurrentAnimatorClipInfoInternal(void* handle, int32_t layerIndex, int64_t* exception) { ENTER; P(0, handle); I(1, layerIndex); return leave(exception); }
+EXPORT int64_t AnimatorControllerPlayable_CUSTOM_INTERNAL_CALL_GetNextAnimatorClipInfoInternal(void* handle, int32_t layerIndex, int64_t* exception) { ENTER; P(0, handle); I(1, layerIndex); return leave(exception); }
+EXPORT int64_t TerrainData_CUSTOM_GetAlphamapTexture(void* self, int32_t index, int64_t* exception) { ENTER; P(0, self); I(1, index); return leave(exception); }
+EXPORT int64_t CanvasRenderer_CUSTOM_GetMaterial(void* self, int32_t index, int64_t* exception) { ENTER; P(0, self); I(1, index); return leave(exception); }
+EXPORT int64_t CanvasRenderer_CUSTOM_GetPopMaterial(void* self, int32_t index, int64_t* exception) { ENTER; P(0, self); I(1, index); return leave(exception); }
+EXPORT int64_t JsonUtility_CUSTOM_FromJson(const uint16_t* json, int32_t type, int64_t* exception) { ENTER; S(0, json); I(1, type); return leave(exception); }
+EXPORT int64_t AssetBundleManifest_CUSTOM_GetDirectDependencies(void* self, const uint16_t* assetBundleName, int64_t* exception) { ENTER; P(0, self); S(1, assetBundleName); return leave(exception); }
+EXPORT int64_t AssetBundleManifest_CUSTOM_GetAllDependencies(void* self, const uint16_t* assetBundleName, int64_t* exception) { ENTER; P(0, self); S(1, assetBundleName); return leave(exception); }
+EXPORT int64_t Component_CUSTOM_GetComponent(void* self, const uint16_t* type, int64_t* exception) { ENTER; P(0, self); S(1, type); return leave(exception); }
+EXPORT int64_t GameObject_CUSTOM_GetComponentByName(void* self, const uint16_t* type, int64_t* exception) { ENTER; P(0, self); S(1, type); return leave(exception); }
+EXPORT int64_t GameObject_CUSTOM_AddComponentInternal(void* self, const uint16_t* className, int64_t* exception) { ENTER; P(0, self); S(1, className); return leave(exception); }
+EXPORT int64_t GUILayer_CUSTOM_INTERNAL_CALL_HitTest(void* self, void* screenPosition, int64_t* exception) { ENTER; P(0, self); P(1, screenPosition); return leave(exception); }
+EXPORT int64_t ProceduralMaterial_CUSTOM_GetProceduralTexture(void* self, const uint16_t* inputName, int64_t* exception) { ENTER; P(0, self); S(1, inputName); return leave(exception); }
+EXPORT int64_t ProceduralMaterial_CUSTOM_GetGeneratedTexture(void* self, const uint16_t* textureName, int64_t* exception) { ENTER; P(0, self); S(1, textureName); return leave(exception); }
+EXPORT int64_t Transform_CUSTOM_Find(void* self, const uint16_t* name, int64_t* exception) { ENTER; P(0, self); S(1, name); return leave(exception); }
+EXPORT int64_t ParticleSystemExtensionsImpl_CUSTOM_GetCollisionEventsInternalWinRT(void* ps, void* go, int64_t* exception) { ENTER; P(0, ps); P(1, go); return leave(exception); }
+EXPORT int64_t Physics2D_CUSTOM_INTERNAL_CALL_Internal_OverlapPoint(void* point, void* contactFilter, int64_t* exception) { ENTER; P(0, point); P(1, contactFilter); return leave(exception); }
+EXPORT int64_t Physics2D_CUSTOM_INTERNAL_CALL_Internal_OverlapPointAll(void* point, void* contactFilter, int64_t* exception) { ENTER; P(0, point); P(1, contactFilter); return leave(exception); }
+EXPORT int64_t NavMeshBuildSettings_CUSTOM_INTERNAL_CALL_InternalValidationReport(void* buildSettings, void* buildBounds, int64_t* exception) { ENTER; P(0, buildSettings); P(1, buildBounds); return leave(exception); }
+EXPORT int64_t AudioMixer_CUSTOM_FindMatchingGroups(void* self, const uint16_t* subPath, int64_t* exception) { ENTER; P(0, self); S(1, subPath); return leave(exception); }
+EXPORT int64_t AudioMixer_CUSTOM_FindSnapshot(void* self, const uint16_t* name, int64_t* exception) { ENTER; P(0, self); S(1, name); return leave(exception); }
+EXPORT int64_t AnimatorOverrideController_CUSTOM_Internal_GetOverrideClip(void* self, void* originalClip, int64_t* exception) { ENTER; P(0, self); P(1, originalClip); return leave(exception); }
+EXPORT int64_t Animation_CUSTOM_GetState(void* self, const uint16_t* name, int64_t* exception) { ENTER; P(0, self); S(1, name); return leave(exception); }
+EXPORT int64_t AvatarBuilder_CUSTOM_BuildGenericAvatar(void* go, const uint16_t* rootMotionTransformName, int64_t* exception) { ENTER; P(0, go); S(1, rootMotionTransformName); return leave(exception); }
+EXPORT float SystemInfo_Get_Custom_PropBatteryLevel(int64_t* exception) { ENTER; return (float)leave_float(exception); }
+EXPORT float RenderSettings_Get_Custom_PropFogDensity(int64_t* exception) { ENTER; return (float)leave_float(exception); }
+EXPORT float RenderSettings_Get_Custom_PropFogStartDistance(int64_t* exception) { ENTER; return (float)leave_float(exception); }
+EXPORT float RenderSettings_Get_Custom_PropFogEndDistance(int64_t* exception) { ENTER; return (float)leave_float(exception); }
+EXPORT float RenderSettings_Get_Custom_PropAmbientIntensity(int64_t* exception) { ENTER; return (float)leave_float(exception); }
+EXPORT float RenderSettings_Get_Custom_PropReflectionIntensity(int64_t* exception) { ENTER; return (float)leave_float(exception); }
+EXPORT float RenderSettings_Get_Custom_PropHaloStrength(int64_t* exception) { ENTER; return (float)leave_float(exception); }
+EXPORT float RenderSettings_Get_Custom_PropFlareStrength(int64_t* exception) { ENTER; return (float)leave_float(exception); }
+EXPORT float RenderSettings_Get_Custom_PropFlareFadeSpeed(int64_t* exception) { ENTER; return (float)leave_float(exception); }
+EXPORT float QualitySettings_Get_Custom_PropShadowDistance(int64_t* exception) { ENTER; return (float)leave_float(exception); }
+EXPORT float QualitySettings_Get_Custom_PropShadowNearPlaneOffset(int64_t* exception) { ENTER; return (float)leave_float(exception); }
+EXPORT float QualitySettings_Get_Custom_PropShadowCascade2Split(int64_t* exception) { ENTER; return (float)leave_float(exception); }
+EXPORT float QualitySettings_Get_Custom_PropLodBias(int64_t* exception) { ENTER; return (float)leave_float(exception); }
+EXPORT float Screen_Get_Custom_PropDpi(int64_t* exception) { ENTER; return (float)leave_float(exception); }
+EXPORT float LODGroup_Get_Custom_PropCrossFadeAnimationDuration(int64_t* exception) { ENTER; return (float)leave_float(exception); }
+
+/* InternalCalls.9.cs */
+EXPORT void Light_CUSTOM_AddCommandBuffer(void* self, int32_t evt, int64_t buffer, int32_t shadowPassMask, int64_t* exception) { ENTER; P(0, self); I(1, evt); I(2, buffer); I(3, shadowPassMask); leave(exception); }
+EXPORT int64_t Light_CUSTOM_GetLights(int32_t type, int32_t layer, int64_t* exception) { ENTER; I(0, type); I(1, layer); return leave(exception); }
+EXPORT void Vector3_CUSTOM_INTERNAL_CALL_Slerp(void* a, void* b, float t, void* paramValue, int64_t* exception) { ENTER; P(0, a); P(1, b); F(2, t); P(3, paramValue); leave(exception); }
+EXPORT void Vector3_CUSTOM_INTERNAL_CALL_SlerpUnclamped(void* a, void* b, float t, void* paramValue, int64_t* exception) { ENTER; P(0, a); P(1, b); F(2, t); P(3, paramValue); leave(exception); }
+EXPORT void Quaternion_CUSTOM_INTERNAL_CALL_Slerp(void* a, void* b, float t, void* paramValue, int64_t* exception) { ENTER; P(0, a); P(1, b); F(2, t); P(3, paramValue); leave(exception); }
+EXPORT void Quaternion_CUSTOM_INTERNAL_CALL_SlerpUnclamped(void* a, void* b, float t, void* paramValue, int64_t* exception) { ENTER; P(0, a); P(1, b); F(2, t); P(3, paramValue); leave(exception); }
+EXPORT void Quaternion_CUSTOM_INTERNAL_CALL_Lerp(void* a, void* b, float t, void* paramValue, int64_t* exception) { ENTER; P(0, a); P(1, b); F(2, t); P(3, paramValue); leave(exception); }
+EXPORT void Quaternion_CUSTOM_INTERNAL_CALL_LerpUnclamped(void* a, void* b, float t, void* paramValue, int64_t* exception) { ENTER; P(0, a); P(1, b); F(2, t); P(3, paramValue); leave(exception); }
+EXPORT void Vector3_CUSTOM_INTERNAL_CALL_RotateTowards(void* current, void* target, float maxRadiansDelta, float maxMagnitudeDelta, void* paramValue, int64_t* exception) { ENTER; P(0, current); P(1, target); F(2, maxRadiansDelta); F(3, maxMagnitudeDelta); P(4, paramValue); leave(exception); }
+EXPORT void Quaternion_CUSTOM_INTERNAL_CALL_AngleAxis(float angle, void* axis, void* paramValue, int64_t* exception) { ENTER; F(0, angle); P(1, axis); P(2, paramValue); leave(exception); }
+EXPORT void Quaternion_CUSTOM_INTERNAL_CALL_AxisAngle(void* axis, float angle, void* paramValue, int64_t* exception) { ENTER; P(0, axis); F(1, angle); P(2, paramValue); leave(exception); }
+EXPORT void Joint2D_CUSTOM_Internal_GetReactionForce(void* joint, float timeStep, void* paramValue, int64_t* exception) { ENTER; P(0, joint); F(1, timeStep); P(2, paramValue); leave(exception); }
+EXPORT void Matrix4x4_CUSTOM_INTERNAL_CALL_Ortho(float left, float right, float bottom, float top, float zNear, float zFar, void* paramValue, int64_t* exception) { ENTER; F(0, left); F(1, right); F(2, bottom); F(3, top); F(4, zNear); F(5, zFar); P(6, paramValue); leave(exception); }
+EXPORT void Matrix4x4_CUSTOM_INTERNAL_CALL_Perspective(float fov, float aspect, float zNear, float zFar, void* paramValue, int64_t* exception) { ENTER; F(0, fov); F(1, aspect); F(2, zNear); F(3, zFar); P(4, paramValue); leave(exception); }
+EXPORT float Mathf_CUSTOM_GammaToLinearSpace(float paramValue, int64_t* exception) { ENTER; F(0, paramValue); return (float)leave_float(exception); }
+EXPORT float Mathf_CUSTOM_LinearToGammaSpace(float paramValue, int64_t* exception) { ENTER; F(0, paramValue); return (float)leave_float(exception); }
+EXPORT void Mathf_CUSTOM_INTERNAL_CALL_CorrelatedColorTemperatureToRGB(float kelvin, void* paramValue, int64_t* exception) { ENTER; F(0, kelvin); P(1, paramValue); leave(exception); }
+EXPORT float Mathf_CUSTOM_PerlinNoise(float x, float y, int64_t* exception) { ENTER; F(0, x); F(1, y); return (float)leave_float(exception); }
+EXPORT float Random_CUSTOM_Range(float min, float max, int64_t* exception) { ENTER; F(0, min); F(1, max); return (float)leave_float(exception); }
+EXPORT uint16_t Mathf_CUSTOM_FloatToHalf(float val, int64_t* exception) { ENTER; F(0, val); return (uint16_t)leave(exception); }
+EXPORT float Mathf_CUSTOM_HalfToFloat(uint16_t val, int64_t* exception) { ENTER; I(0, val); return (float)leave_float(exception); }
+EXPORT float AnimationCurve_CUSTOM_Evaluate(int64_t self, float time, int64_t* exception) { ENTER; I(0, self); F(1, time); return (float)leave_float(exception); }
+EXPORT int32_t AnimationCurve_CUSTOM_AddKey(int64_t self, float time, float paramValue, int64_t* exception) { ENTER; I(0, self); F(1, time); F(2, paramValue); return (int32_t)leave(exception); }
+EXPORT int32_t AnimationCurve_CUSTOM_INTERNAL_CALL_AddKey_Internal(int64_t self, void* key, int64_t* exception) { ENTER; I(0, self); P(1, key); return (int32_t)leave(exception); }
+EXPORT int32_t ConnectionConfigInternal_CUSTOM_InitSSLCertFilePath(int64_t self, const uint16_t* paramValue, int64_t* exception) { ENTER; I(0, self); S(1, paramValue); return (int32_t)leave(exception); }
+EXPORT int32_t ConnectionConfigInternal_CUSTOM_InitSSLPrivateKeyFilePath(int64_t self, const uint16_t* paramValue, int64_t* exception) { ENTER; I(0, self); S(1, paramValue); return (int32_t)leave(exception); }
+EXPORT int32_t ConnectionConfigInternal_CUSTOM_InitSSLCAFilePath(int64_t self, const uint16_t* paramValue, int64_t* exception) { ENTER; I(0, self); S(1, paramValue); return (int32_t)leave(exception); }
+EXPORT int32_t UnityAnalyticsHandler_CUSTOM_SetUserId(int64_t self, const uint16_t* userId, int64_t* exception) { ENTER; I(0, self); S(1, userId); return (int32_t)leave(exception); }
+EXPORT int32_t UnityAnalyticsHandler_CUSTOM_SendCustomEventName(int64_t self, const uint16_t* customEventName, int64_t* exception) { ENTER; I(0, self); S(1, customEventName); return (int32_t)leave(exception); }
+EXPORT int32_t GestureRecognizer_CUSTOM_Internal_GetRecognizableGestures(int64_t self, void* recognizer, int64_t* exception) { ENTER; I(0, self); P(1, recognizer); return (int32_t)leave(exception); }
+EXPORT int32_t AnimationCurve_CUSTOM_INTERNAL_CALL_MoveKey(int64_t self, int32_t index, void* key, int64_t* exception) { ENTER; I(0, self); I(1, index); P(2, key); return (int32_t)leave(exception); }
+EXPORT int64_t StaticBatchingHelper_CUSTOM_InternalCombineVertices(int64_t meshes, const uint16_t* meshName, int64_t* exception) { ENTER; I(0, meshes); S(1, meshName); return leave(exception); }
+EXPORT void Mesh_CUSTOM_SetArrayForChannelImpl(void* self, int32_t channel, int32_t format, int32_t dim, int64_t values, int32_t arraySize, int64_t* exception) { ENTER; P(0, self); I(1, channel); I(2, format); I(3, dim); I(4, values); I(5, arraySize); leave(exception); }
+EXPORT int64_t Mesh_CUSTOM_GetAllocArrayFromChannelImpl(void* self, int32_t channel, int32_t format, int32_t dim, int64_t* exception) { ENTER; P(0, self); I(1, channel); I(2, format); I(3, dim); return leave(exception); }
+EXPORT int64_t CubemapArray_CUSTOM_GetPixels(void* self, int32_t face, int32_t arrayElement, int32_t miplevel, int64_t* exception) { ENTER; P(0, self); I(1, face); I(2, arrayElement); I(3, miplevel); return leave(exception); }
+EXPORT int64_t CubemapArray_CUSTOM_GetPixels32(void* self, int32_t face, int32_t arrayElement, int32_t miplevel, int64_t* exception) { ENTER; P(0, self); I(1, face); I(2, arrayElement); I(3, miplevel); return leave(exception); }
+EXPORT void Mesh_CUSTOM_GetArrayFromChannelImpl(void* self, int32_t channel, int32_t format, int32_t dim, int64_t values, int64_t* exception) { ENTER; P(0, self); I(1, channel); I(2, format); I(3, dim); I(4, values); leave(exception); }
+EXPORT void SparseTexture_CUSTOM_UpdateTile(void* self, int32_t tileX, int32_t tileY, int32_t miplevel, int64_t data, int64_t* exception) { ENTER; P(0, self); I(1, tileX); I(2, tileY); I(3, miplevel); I(4, data); leave(exception); }
+EXPORT void SparseTexture_CUSTOM_UpdateTileRaw(void* self, int32_t tileX, int32_t tileY, int32_t miplevel, int64_t data, int64_t* exception) { ENTER; P(0, self); I(1, tileX); I(2, tileY); I(3, miplevel); I(4, data); leave(exception); }
+EXPORT void Mesh_CUSTOM_SetTrianglesImpl(void* self, int32_t submesh, int64_t triangles, int32_t arraySize, int32_t calculateBounds, int64_t* exception) { ENTER; P(0, self); I(1, submesh); I(2, triangles); I(3, arraySize); I(4, calculateBounds); leave(exception); }
+EXPORT void Mesh_CUSTOM_SetIndicesImpl(void* self, int32_t submesh, int32_t topology, int64_t indices, int32_t arraySize, int32_t calculateBounds, int64_t* exception) { ENTER; P(0, self); I(1, submesh); I(2, topology); I(3, indices); I(4, arraySize); I(5, calculateBounds); leave(exception); }
+EXPORT uint16_t* Mesh_CUSTOM_GetBlendShapeName(void* self, int32_t shapeIndex, int64_t* exception) { ENTER; P(0, self); I(1, shapeIndex); return leave_string(exception); }
+EXPORT uint16_t* Material_CUSTOM_GetPassName(void* self, int32_t pass, int64_t* exception) { ENTER; P(0, self); I(1, pass); return leave_string(exception); }
+EXPORT uint16_t* Animator_CUSTOM_GetLayerName(void* self, int32_t layerIndex, int64_t* exception) { ENTER; P(0, self); I(1, layerIndex); return leave_string(exception); }
+EXPORT uint16_t* Animator_CUSTOM_ResolveHash(void* self, int32_t hash, int64_t* exception) { ENTER; P(0, self); I(1, hash); return leave_string(exception); }
+EXPORT uint16_t* AvatarMask_CUSTOM_GetTransformPath(void* self, int32_t index, int64_t* exception) { ENTER; P(0, self); I(1, index); return leave_string(exception); }
+EXPORT uint16_t* AnimatorControllerPlayable_CUSTOM_INTERNAL_CALL_GetLayerNameInternal(void* handle, int32_t layerIndex, int64_t* exception) { ENTER; P(0, handle); I(1, layerIndex); return leave_string(exception); }
+EXPORT uint16_t* AnimatorControllerPlayable_CUSTOM_INTERNAL_CALL_ResolveHashInternal(void* handle, int32_t hash, int64_t* exception) { ENTER; P(0, handle); I(1, hash); return leave_string(exception); }
+EXPORT float Mesh_CUSTOM_GetBlendShapeFrameWeight(void* self, int32_t shapeIndex, int32_t frameIndex, int64_t* exception) { ENTER; P(0, self); I(1, shapeIndex); I(2, frameIndex); return (float)leave_float(exception); }

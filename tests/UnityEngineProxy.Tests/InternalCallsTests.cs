@@ -54,6 +54,15 @@ namespace UnityEngineProxy.Tests
 		}
 
 		[Fact]
+		public void FloatResultsComeBackFromTheEngine()
+		{
+			EngineStandIn.ReturnFloat(0.214);
+			Assert.Equal(0.214f, InternalCalls.Mathf_CUSTOM_GammaToLinearSpace(0.5f));
+			Assert.Equal("Mathf_CUSTOM_GammaToLinearSpace", EngineStandIn.LastCall());
+			Assert.Equal(0.5, EngineStandIn.FloatArg(0));
+		}
+
+		[Fact]
 		public void AnEngineErrorIsRethrownAndItsHandleFreed()
 		{
 			var error = new InvalidOperationException("engine failure");
