@@ -15,7 +15,7 @@ namespace UnityEngineProxy
 		{
 			const string Engine = "engine";
 
-			// Program.cs
+			// InternalCalls.ComponentObjectResults.cs
 			[DllImport(Engine)] public static extern long AndroidJNI_CUSTOM_FromByteArray(IntPtr array, out long exception);
 			[DllImport(Engine)] public static extern long AndroidJNI_CUSTOM_FromCharArray(IntPtr array, out long exception);
 			[DllImport(Engine)] public static extern long AndroidJNI_CUSTOM_FromShortArray(IntPtr array, out long exception);
@@ -65,7 +65,7 @@ namespace UnityEngineProxy
 			[DllImport(Engine)] public static extern long Skybox_Get_Custom_PropMaterial(IntPtr self, out long exception);
 			[DllImport(Engine)] public static extern long TrailRenderer_Get_Custom_PropWidthCurve(IntPtr self, out long exception);
 
-			// InternalCalls.10.cs
+			// InternalCalls.VideoAudioTracks.cs
 			[DllImport(Engine)] public static extern void VideoPlayer_CUSTOM_INTERNAL_CALL_SetDirectAudioVolume(IntPtr self, ushort trackIndex, float volume, out long exception);
 			[DllImport(Engine)] public static extern long VideoPlayer_CUSTOM_GetTargetAudioSource(IntPtr self, ushort trackIndex, out long exception);
 			[DllImport(Engine)] public static extern void VideoPlayer_CUSTOM_INTERNAL_CALL_SetTargetAudioSource(IntPtr self, ushort trackIndex, IntPtr source, out long exception);
@@ -136,7 +136,7 @@ namespace UnityEngineProxy
 			// UnityEngine.WebCamTexture.cs
 			[DllImport(Engine)] public static extern long WebCamTexture_CUSTOM_GetPixels(IntPtr self, int x, int y, int blockWidth, int blockHeight, out long exception);
 
-			// InternalCalls.cs
+			// InternalCalls.Joints.cs
 			[DllImport(Engine)] public static extern void CharacterJoint_CUSTOM_INTERNAL_get_twistLimitSpring(IntPtr self, IntPtr paramValue, out long exception);
 			[DllImport(Engine)] public static extern void CharacterJoint_CUSTOM_INTERNAL_set_twistLimitSpring(IntPtr self, IntPtr paramValue, out long exception);
 			[DllImport(Engine)] public static extern void CharacterJoint_CUSTOM_INTERNAL_get_swingLimitSpring(IntPtr self, IntPtr paramValue, out long exception);
@@ -188,7 +188,7 @@ namespace UnityEngineProxy
 			[DllImport(Engine)] public static extern void ConfigurableJoint_CUSTOM_INTERNAL_get_slerpDrive(IntPtr self, IntPtr paramValue, out long exception);
 			[DllImport(Engine)] public static extern void ConfigurableJoint_CUSTOM_INTERNAL_set_slerpDrive(IntPtr self, IntPtr paramValue, out long exception);
 
-			// InternalCallsCs.cs
+			// InternalCalls.FloatSetters.cs
 			[DllImport(Engine)] public static extern void CharacterController_Set_Custom_PropSlopeLimit(IntPtr self, float paramValue, out long exception);
 			[DllImport(Engine)] public static extern void CharacterController_Set_Custom_PropStepOffset(IntPtr self, float paramValue, out long exception);
 			[DllImport(Engine)] public static extern void CharacterController_Set_Custom_PropSkinWidth(IntPtr self, float paramValue, out long exception);
@@ -244,7 +244,7 @@ namespace UnityEngineProxy
 			[DllImport(Engine)] public static extern void PointEffector2D_Set_Custom_PropDistanceScale(IntPtr self, float paramValue, out long exception);
 			[DllImport(Engine)] public static extern void PointEffector2D_Set_Custom_PropDrag(IntPtr self, float paramValue, out long exception);
 
-			// InternalCalls.Bindings.cs
+			// InternalCalls.ObjectArguments.cs
 			[DllImport(Engine)] public static extern void AudioLowPassFilter_Set_Custom_PropCustomCutoffCurve(IntPtr self, long paramValue, out long exception);
 			[DllImport(Engine)] public static extern void AnimationClip_CUSTOM_AddEventInternal(IntPtr self, long evt, out long exception);
 			[DllImport(Engine)] public static extern void AnimationClip_CUSTOM_SetEventsInternal(IntPtr self, long paramValue, out long exception);
@@ -294,7 +294,7 @@ namespace UnityEngineProxy
 			[DllImport(Engine)] public static extern void Avatar_CUSTOM_INTERNAL_CALL_GetZYPostQ(IntPtr self, int humanId, IntPtr parentQ, IntPtr q, IntPtr paramValue, out long exception);
 			[DllImport(Engine)] public static extern void ComputeShader_CUSTOM_SetTexture(IntPtr self, int kernelIndex, int nameID, IntPtr texture, out long exception);
 
-			// InternalCalls.2.cs
+			// InternalCalls.GraphicsObjectResults.cs
 			[DllImport(Engine)] public static extern long TrailRenderer_Get_Custom_PropColorGradient(IntPtr self, out long exception);
 			[DllImport(Engine)] public static extern long LineRenderer_Get_Custom_PropWidthCurve(IntPtr self, out long exception);
 			[DllImport(Engine)] public static extern long LineRenderer_Get_Custom_PropColorGradient(IntPtr self, out long exception);
@@ -344,7 +344,7 @@ namespace UnityEngineProxy
 			[DllImport(Engine)] public static extern long ParticleSystem_ShapeModule_CUSTOM_GetSkinnedMeshRenderer(IntPtr system, out long exception);
 			[DllImport(Engine)] public static extern long ParticleSystem_LightsModule_CUSTOM_GetLightPrefab(IntPtr system, out long exception);
 
-			// InternalCalls.3.cs
+			// InternalCalls.PhysicsAudioAnimationResults.cs
 			[DllImport(Engine)] public static extern long ParticleSystemRenderer_Get_Custom_PropMesh(IntPtr self, out long exception);
 			[DllImport(Engine)] public static extern long ParticleSystemRenderer_Get_Custom_PropTrailMaterial(IntPtr self, out long exception);
 			[DllImport(Engine)] public static extern long ParticleSystemRenderer_CUSTOM_GetActiveVertexStreamsInternalWinRT(IntPtr self, out long exception);
@@ -393,7 +393,7 @@ namespace UnityEngineProxy
 			[DllImport(Engine)] public static extern long GUIText_Get_Custom_PropMaterial(IntPtr self, out long exception);
 			[DllImport(Engine)] public static extern long GUIText_Get_Custom_PropFont(IntPtr self, out long exception);
 
-			// InternalCalls.4.cs
+			// InternalCalls.IndexedBufferCalls.cs
 			[DllImport(Engine)] public static extern long TextMesh_Get_Custom_PropFont(IntPtr self, out long exception);
 			[DllImport(Engine)] public static extern long Font_Get_Custom_PropMaterial(IntPtr self, out long exception);
 			[DllImport(Engine)] public static extern long Font_Get_Custom_PropFontNames(IntPtr self, out long exception);
@@ -449,7 +449,7 @@ namespace UnityEngineProxy
 			[DllImport(Engine)] public static extern void InputTracking_CUSTOM_INTERNAL_CALL_GetLocalRotation(int node, IntPtr paramValue, out long exception);
 			[DllImport(Engine)] public static extern void AndroidJNI_CUSTOM_INTERNAL_CALL_NewObjectArray(int size, IntPtr clazz, IntPtr obj, IntPtr paramValue, out long exception);
 
-			// InternalCalls.5.cs
+			// InternalCalls.StaticIntCalls.cs
 			[DllImport(Engine)] public static extern void GL_CUSTOM_BeginInternal(int mode, out long exception);
 			[DllImport(Engine)] public static extern void GL_CUSTOM_IssuePluginEvent(int eventID, out long exception);
 			[DllImport(Engine)] public static extern void Handheld_CUSTOM_SetActivityIndicatorStyleImpl(int style, out long exception);
@@ -512,7 +512,7 @@ namespace UnityEngineProxy
 			[DllImport(Engine)] public static extern long VisibleReflectionProbe_CUSTOM_GetReflectionProbeObject(int instanceId, out long exception);
 			[DllImport(Engine)] public static extern long ParticleCollisionEvent_CUSTOM_InstanceIDToColliderComponent(int instanceID, out long exception);
 
-			// InternalCalls.6.cs
+			// InternalCalls.LifetimeCalls.cs
 			[DllImport(Engine)] public static extern long ContactPoint_CUSTOM_ColliderFromInstanceId(int instanceID, out long exception);
 			[DllImport(Engine)] public static extern long Physics2D_CUSTOM_GetRigidbodyFromInstanceID(int instanceID, out long exception);
 			[DllImport(Engine)] public static extern long Physics2D_CUSTOM_GetColliderFromInstanceID(int instanceID, out long exception);
@@ -564,7 +564,7 @@ namespace UnityEngineProxy
 			[DllImport(Engine)] public static extern void TextGenerator_CUSTOM_Init(long self, out long exception);
 			[DllImport(Engine)] public static extern void TextGenerator_CUSTOM_Dispose_cpp(long self, out long exception);
 
-			// InternalCalls.7.cs
+			// InternalCalls.AssetLoadsAndLookups.cs
 			[DllImport(Engine)] public static extern long AssetBundle_CUSTOM_LoadFromFile(IntPtr path, uint crc, ulong offset, out long exception);
 			[DllImport(Engine)] public static extern long AssetBundle_CUSTOM_LoadFromMemoryAsync(long binary, uint crc, out long exception);
 			[DllImport(Engine)] public static extern long AssetBundle_CUSTOM_LoadFromMemory(long binary, uint crc, out long exception);
@@ -610,7 +610,7 @@ namespace UnityEngineProxy
 			[DllImport(Engine)] public static extern long NavMeshBuildSource_CUSTOM_InternalGetComponent(IntPtr self, int instanceID, out long exception);
 			[DllImport(Engine)] public static extern long NavMeshBuildSource_CUSTOM_InternalGetObject(IntPtr self, int instanceID, out long exception);
 
-			// InternalCalls.8.cs
+			// InternalCalls.NamedLookupsAndFloatGetters.cs
 			[DllImport(Engine)] public static extern long NavMeshBuildMarkup_CUSTOM_InternalGetRootGO(IntPtr self, int instanceID, out long exception);
 			[DllImport(Engine)] public static extern long AudioSource_CUSTOM_GetCustomCurve(IntPtr self, int type, out long exception);
 			[DllImport(Engine)] public static extern long AnimatorOverrideController_CUSTOM_Internal_GetOriginalClip(IntPtr self, int index, out long exception);
@@ -660,7 +660,7 @@ namespace UnityEngineProxy
 			[DllImport(Engine)] public static extern float Screen_Get_Custom_PropDpi(out long exception);
 			[DllImport(Engine)] public static extern float LODGroup_Get_Custom_PropCrossFadeAnimationDuration(out long exception);
 
-			// InternalCalls.9.cs
+			// InternalCalls.MathMeshAndNames.cs
 			[DllImport(Engine)] public static extern void Light_CUSTOM_AddCommandBuffer(IntPtr self, int evt, long buffer, int shadowPassMask, out long exception);
 			[DllImport(Engine)] public static extern long Light_CUSTOM_GetLights(int type, int layer, out long exception);
 			[DllImport(Engine)] public static extern void Vector3_CUSTOM_INTERNAL_CALL_Slerp(IntPtr a, IntPtr b, float t, IntPtr paramValue, out long exception);

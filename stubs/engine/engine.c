@@ -101,7 +101,7 @@ EXPORT double engine_float_arg(int32_t i) { return recorded_float_args[i]; }
 EXPORT const uint16_t* engine_string_arg(int32_t i) { return recorded_string_args[i]; }
 
 /* Entry points, one for each declared in PInvokeCalls. */
-/* Program.cs */
+/* InternalCalls.ComponentObjectResults.cs */
 EXPORT int64_t AndroidJNI_CUSTOM_FromByteArray(void* array, int64_t* exception) { ENTER; P(0, array); return leave(exception); }
 EXPORT int64_t AndroidJNI_CUSTOM_FromCharArray(void* array, int64_t* exception) { ENTER; P(0, array); return leave(exception); }
 EXPORT int64_t AndroidJNI_CUSTOM_FromShortArray(void* array, int64_t* exception) { ENTER; P(0, array); return leave(exception); }
@@ -151,7 +151,7 @@ EXPORT int64_t Projector_Get_Custom_PropMaterial(void* self, int64_t* exception)
 EXPORT int64_t Skybox_Get_Custom_PropMaterial(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
 EXPORT int64_t TrailRenderer_Get_Custom_PropWidthCurve(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
 
-/* InternalCalls.10.cs */
+/* InternalCalls.VideoAudioTracks.cs */
 EXPORT void VideoPlayer_CUSTOM_INTERNAL_CALL_SetDirectAudioVolume(void* self, uint16_t trackIndex, float volume, int64_t* exception) { ENTER; P(0, self); I(1, trackIndex); F(2, volume); leave(exception); }
 EXPORT int64_t VideoPlayer_CUSTOM_GetTargetAudioSource(void* self, uint16_t trackIndex, int64_t* exception) { ENTER; P(0, self); I(1, trackIndex); return leave(exception); }
 EXPORT void VideoPlayer_CUSTOM_INTERNAL_CALL_SetTargetAudioSource(void* self, uint16_t trackIndex, void* source, int64_t* exception) { ENTER; P(0, self); I(1, trackIndex); P(2, source); leave(exception); }
@@ -222,7 +222,7 @@ EXPORT void Texture2D_CUSTOM_Internal_Create(int64_t mono, int32_t width, int32_
 /* UnityEngine.WebCamTexture.cs */
 EXPORT int64_t WebCamTexture_CUSTOM_GetPixels(void* self, int32_t x, int32_t y, int32_t blockWidth, int32_t blockHeight, int64_t* exception) { ENTER; P(0, self); I(1, x); I(2, y); I(3, blockWidth); I(4, blockHeight); return leave(exception); }
 
-/* InternalCalls.cs */
+/* InternalCalls.Joints.cs */
 EXPORT void CharacterJoint_CUSTOM_INTERNAL_get_twistLimitSpring(void* self, void* paramValue, int64_t* exception) { ENTER; P(0, self); P(1, paramValue); leave(exception); }
 EXPORT void CharacterJoint_CUSTOM_INTERNAL_set_twistLimitSpring(void* self, void* paramValue, int64_t* exception) { ENTER; P(0, self); P(1, paramValue); leave(exception); }
 EXPORT void CharacterJoint_CUSTOM_INTERNAL_get_swingLimitSpring(void* self, void* paramValue, int64_t* exception) { ENTER; P(0, self); P(1, paramValue); leave(exception); }
@@ -274,7 +274,7 @@ EXPORT void ConfigurableJoint_CUSTOM_INTERNAL_set_angularYZDrive(void* self, voi
 EXPORT void ConfigurableJoint_CUSTOM_INTERNAL_get_slerpDrive(void* self, void* paramValue, int64_t* exception) { ENTER; P(0, self); P(1, paramValue); leave(exception); }
 EXPORT void ConfigurableJoint_CUSTOM_INTERNAL_set_slerpDrive(void* self, void* paramValue, int64_t* exception) { ENTER; P(0, self); P(1, paramValue); leave(exception); }
 
-/* InternalCallsCs.cs */
+/* InternalCalls.FloatSetters.cs */
 EXPORT void CharacterController_Set_Custom_PropSlopeLimit(void* self, float paramValue, int64_t* exception) { ENTER; P(0, self); F(1, paramValue); leave(exception); }
 EXPORT void CharacterController_Set_Custom_PropStepOffset(void* self, float paramValue, int64_t* exception) { ENTER; P(0, self); F(1, paramValue); leave(exception); }
 EXPORT void CharacterController_Set_Custom_PropSkinWidth(void* self, float paramValue, int64_t* exception) { ENTER; P(0, self); F(1, paramValue); leave(exception); }
@@ -330,7 +330,7 @@ EXPORT void PointEffector2D_Set_Custom_PropForceVariation(void* self, float para
 EXPORT void PointEffector2D_Set_Custom_PropDistanceScale(void* self, float paramValue, int64_t* exception) { ENTER; P(0, self); F(1, paramValue); leave(exception); }
 EXPORT void PointEffector2D_Set_Custom_PropDrag(void* self, float paramValue, int64_t* exception) { ENTER; P(0, self); F(1, paramValue); leave(exception); }
 
-/* InternalCalls.Bindings.cs */
+/* InternalCalls.ObjectArguments.cs */
 EXPORT void AudioLowPassFilter_Set_Custom_PropCustomCutoffCurve(void* self, int64_t paramValue, int64_t* exception) { ENTER; P(0, self); I(1, paramValue); leave(exception); }
 EXPORT void AnimationClip_CUSTOM_AddEventInternal(void* self, int64_t evt, int64_t* exception) { ENTER; P(0, self); I(1, evt); leave(exception); }
 EXPORT void AnimationClip_CUSTOM_SetEventsInternal(void* self, int64_t paramValue, int64_t* exception) { ENTER; P(0, self); I(1, paramValue); leave(exception); }
@@ -380,7 +380,7 @@ EXPORT void Gizmos_CUSTOM_INTERNAL_CALL_DrawWireMesh(void* mesh, int32_t submesh
 EXPORT void Avatar_CUSTOM_INTERNAL_CALL_GetZYPostQ(void* self, int32_t humanId, void* parentQ, void* q, void* paramValue, int64_t* exception) { ENTER; P(0, self); I(1, humanId); P(2, parentQ); P(3, q); P(4, paramValue); leave(exception); }
 EXPORT void ComputeShader_CUSTOM_SetTexture(void* self, int32_t kernelIndex, int32_t nameID, void* texture, int64_t* exception) { ENTER; P(0, self); I(1, kernelIndex); I(2, nameID); P(3, texture); leave(exception); }
 
-/* InternalCalls.2.cs */
+/* InternalCalls.GraphicsObjectResults.cs */
 EXPORT int64_t TrailRenderer_Get_Custom_PropColorGradient(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
 EXPORT int64_t LineRenderer_Get_Custom_PropWidthCurve(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
 EXPORT int64_t LineRenderer_Get_Custom_PropColorGradient(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
@@ -430,7 +430,7 @@ EXPORT int64_t ParticleSystem_ShapeModule_CUSTOM_GetMeshRenderer(void* system, i
 EXPORT int64_t ParticleSystem_ShapeModule_CUSTOM_GetSkinnedMeshRenderer(void* system, int64_t* exception) { ENTER; P(0, system); return leave(exception); }
 EXPORT int64_t ParticleSystem_LightsModule_CUSTOM_GetLightPrefab(void* system, int64_t* exception) { ENTER; P(0, system); return leave(exception); }
 
-/* InternalCalls.3.cs */
+/* InternalCalls.PhysicsAudioAnimationResults.cs */
 EXPORT int64_t ParticleSystemRenderer_Get_Custom_PropMesh(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
 EXPORT int64_t ParticleSystemRenderer_Get_Custom_PropTrailMaterial(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
 EXPORT int64_t ParticleSystemRenderer_CUSTOM_GetActiveVertexStreamsInternalWinRT(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
@@ -479,7 +479,7 @@ EXPORT int64_t Tree_Get_Custom_PropData(void* self, int64_t* exception) { ENTER;
 EXPORT int64_t GUIText_Get_Custom_PropMaterial(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
 EXPORT int64_t GUIText_Get_Custom_PropFont(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
 
-/* InternalCalls.4.cs */
+/* InternalCalls.IndexedBufferCalls.cs */
 EXPORT int64_t TextMesh_Get_Custom_PropFont(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
 EXPORT int64_t Font_Get_Custom_PropMaterial(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
 EXPORT int64_t Font_Get_Custom_PropFontNames(void* self, int64_t* exception) { ENTER; P(0, self); return leave(exception); }
@@ -535,7 +535,7 @@ EXPORT void InputTracking_CUSTOM_INTERNAL_CALL_GetLocalPosition(int32_t node, vo
 EXPORT void InputTracking_CUSTOM_INTERNAL_CALL_GetLocalRotation(int32_t node, void* paramValue, int64_t* exception) { ENTER; I(0, node); P(1, paramValue); leave(exception); }
 EXPORT void AndroidJNI_CUSTOM_INTERNAL_CALL_NewObjectArray(int32_t size, void* clazz, void* obj, void* paramValue, int64_t* exception) { ENTER; I(0, size); P(1, clazz); P(2, obj); P(3, paramValue); leave(exception); }
 
-/* InternalCalls.5.cs */
+/* InternalCalls.StaticIntCalls.cs */
 EXPORT void GL_CUSTOM_BeginInternal(int32_t mode, int64_t* exception) { ENTER; I(0, mode); leave(exception); }
 EXPORT void GL_CUSTOM_IssuePluginEvent(int32_t eventID, int64_t* exception) { ENTER; I(0, eventID); leave(exception); }
 EXPORT void Handheld_CUSTOM_SetActivityIndicatorStyleImpl(int32_t style, int64_t* exception) { ENTER; I(0, style); leave(exception); }
@@ -598,7 +598,7 @@ EXPORT int64_t VisibleReflectionProbe_CUSTOM_GetTextureObject(int32_t textureId,
 EXPORT int64_t VisibleReflectionProbe_CUSTOM_GetReflectionProbeObject(int32_t instanceId, int64_t* exception) { ENTER; I(0, instanceId); return leave(exception); }
 EXPORT int64_t ParticleCollisionEvent_CUSTOM_InstanceIDToColliderComponent(int32_t instanceID, int64_t* exception) { ENTER; I(0, instanceID); return leave(exception); }
 
-/* InternalCalls.6.cs */
+/* InternalCalls.LifetimeCalls.cs */
 EXPORT int64_t ContactPoint_CUSTOM_ColliderFromInstanceId(int32_t instanceID, int64_t* exception) { ENTER; I(0, instanceID); return leave(exception); }
 EXPORT int64_t Physics2D_CUSTOM_GetRigidbodyFromInstanceID(int32_t instanceID, int64_t* exception) { ENTER; I(0, instanceID); return leave(exception); }
 EXPORT int64_t Physics2D_CUSTOM_GetColliderFromInstanceID(int32_t instanceID, int64_t* exception) { ENTER; I(0, instanceID); return leave(exception); }
@@ -650,7 +650,7 @@ EXPORT void HumanPoseHandler_CUSTOM_Dispose(int64_t self, int64_t* exception) { 
 EXPORT void TextGenerator_CUSTOM_Init(int64_t self, int64_t* exception) { ENTER; I(0, self); leave(exception); }
 EXPORT void TextGenerator_CUSTOM_Dispose_cpp(int64_t self, int64_t* exception) { ENTER; I(0, self); leave(exception); }
 
-/* InternalCalls.7.cs */
+/* InternalCalls.AssetLoadsAndLookups.cs */
 EXPORT int64_t AssetBundle_CUSTOM_LoadFromFile(const uint16_t* path, uint32_t crc, uint64_t offset, int64_t* exception) { ENTER; S(0, path); I(1, crc); I(2, offset); return leave(exception); }
 EXPORT int64_t AssetBundle_CUSTOM_LoadFromMemoryAsync(int64_t binary, uint32_t crc, int64_t* exception) { ENTER; I(0, binary); I(1, crc); return leave(exception); }
 EXPORT int64_t AssetBundle_CUSTOM_LoadFromMemory(int64_t binary, uint32_t crc, int64_t* exception) { ENTER; I(0, binary); I(1, crc); return leave(exception); }
@@ -696,7 +696,7 @@ EXPORT int64_t OffMeshLinkData_CUSTOM_GetOffMeshLinkInternal(void* self, int32_t
 EXPORT int64_t NavMeshBuildSource_CUSTOM_InternalGetComponent(void* self, int32_t instanceID, int64_t* exception) { ENTER; P(0, self); I(1, instanceID); return leave(exception); }
 EXPORT int64_t NavMeshBuildSource_CUSTOM_InternalGetObject(void* self, int32_t instanceID, int64_t* exception) { ENTER; P(0, self); I(1, instanceID); return leave(exception); }
 
-/* InternalCalls.8.cs */
+/* InternalCalls.NamedLookupsAndFloatGetters.cs */
 EXPORT int64_t NavMeshBuildMarkup_CUSTOM_InternalGetRootGO(void* self, int32_t instanceID, int64_t* exception) { ENTER; P(0, self); I(1, instanceID); return leave(exception); }
 EXPORT int64_t AudioSource_CUSTOM_GetCustomCurve(void* self, int32_t type, int64_t* exception) { ENTER; P(0, self); I(1, type); return leave(exception); }
 EXPORT int64_t AnimatorOverrideController_CUSTOM_Internal_GetOriginalClip(void* self, int32_t index, int64_t* exception) { ENTER; P(0, self); I(1, index); return leave(exception); }
@@ -746,7 +746,7 @@ EXPORT float QualitySettings_Get_Custom_PropLodBias(int64_t* exception) { ENTER;
 EXPORT float Screen_Get_Custom_PropDpi(int64_t* exception) { ENTER; return (float)leave_float(exception); }
 EXPORT float LODGroup_Get_Custom_PropCrossFadeAnimationDuration(int64_t* exception) { ENTER; return (float)leave_float(exception); }
 
-/* InternalCalls.9.cs */
+/* InternalCalls.MathMeshAndNames.cs */
 EXPORT void Light_CUSTOM_AddCommandBuffer(void* self, int32_t evt, int64_t buffer, int32_t shadowPassMask, int64_t* exception) { ENTER; P(0, self); I(1, evt); I(2, buffer); I(3, shadowPassMask); leave(exception); }
 EXPORT int64_t Light_CUSTOM_GetLights(int32_t type, int32_t layer, int64_t* exception) { ENTER; I(0, type); I(1, layer); return leave(exception); }
 EXPORT void Vector3_CUSTOM_INTERNAL_CALL_Slerp(void* a, void* b, float t, void* paramValue, int64_t* exception) { ENTER; P(0, a); P(1, b); F(2, t); P(3, paramValue); leave(exception); }
