@@ -375,7 +375,7 @@ namespace UnityEngineProxy
                     // self stay valid for the same span.
                     long _selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self);
                     long _out_exceptionHandle = 0;
-                    returnValue = PInvokeCalls.ConnectionConfigInternal_CUSTOM_InitSSLCertFilePath(_selfHandle, new IntPtr((void*) param_paramValue), out _out_exceptionHandle);
+                    returnValue = PInvokeCalls.ConnectionConfigInternal_CUSTOM_InitSSLCertFilePath(_selfHandle, new IntPtr(param_paramValue), out _out_exceptionHandle);
                     // Freed before the throw check, so the self handle is released on both success
                     // and failure.
                     WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_selfHandle);
@@ -402,7 +402,7 @@ namespace UnityEngineProxy
                 {
                     long _selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self);
                     long _out_exceptionHandle = 0;
-                    returnValue = PInvokeCalls.ConnectionConfigInternal_CUSTOM_InitSSLPrivateKeyFilePath(_selfHandle, new IntPtr((void*) param_paramValue), out _out_exceptionHandle);
+                    returnValue = PInvokeCalls.ConnectionConfigInternal_CUSTOM_InitSSLPrivateKeyFilePath(_selfHandle, new IntPtr(param_paramValue), out _out_exceptionHandle);
                     WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_selfHandle);
                     if (_out_exceptionHandle != 0) {
                         System.Exception _out_exception = (System.Exception) WinRTBridge.GCHandledObjects.GCHandleToObject(_out_exceptionHandle);
@@ -426,7 +426,7 @@ namespace UnityEngineProxy
                 {
                     long _selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self);
                     long _out_exceptionHandle = 0;
-                    returnValue = PInvokeCalls.ConnectionConfigInternal_CUSTOM_InitSSLCAFilePath(_selfHandle, new IntPtr((void*) param_paramValue), out _out_exceptionHandle);
+                    returnValue = PInvokeCalls.ConnectionConfigInternal_CUSTOM_InitSSLCAFilePath(_selfHandle, new IntPtr(param_paramValue), out _out_exceptionHandle);
                     WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_selfHandle);
                     if (_out_exceptionHandle != 0) {
                         System.Exception _out_exception = (System.Exception) WinRTBridge.GCHandledObjects.GCHandleToObject(_out_exceptionHandle);
@@ -451,7 +451,7 @@ namespace UnityEngineProxy
                 {
                     long _selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self);
                     long _out_exceptionHandle = 0;
-                    returnValue = PInvokeCalls.UnityAnalyticsHandler_CUSTOM_SetUserId(_selfHandle, new IntPtr((void*) param_userId), out _out_exceptionHandle);
+                    returnValue = PInvokeCalls.UnityAnalyticsHandler_CUSTOM_SetUserId(_selfHandle, new IntPtr(param_userId), out _out_exceptionHandle);
                     WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_selfHandle);
                     if (_out_exceptionHandle != 0) {
                         System.Exception _out_exception = (System.Exception) WinRTBridge.GCHandledObjects.GCHandleToObject(_out_exceptionHandle);
@@ -475,7 +475,7 @@ namespace UnityEngineProxy
                 {
                     long _selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self);
                     long _out_exceptionHandle = 0;
-                    returnValue = PInvokeCalls.UnityAnalyticsHandler_CUSTOM_SendCustomEventName(_selfHandle, new IntPtr((void*) param_customEventName), out _out_exceptionHandle);
+                    returnValue = PInvokeCalls.UnityAnalyticsHandler_CUSTOM_SendCustomEventName(_selfHandle, new IntPtr(param_customEventName), out _out_exceptionHandle);
                     WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_selfHandle);
                     if (_out_exceptionHandle != 0) {
                         System.Exception _out_exception = (System.Exception) WinRTBridge.GCHandledObjects.GCHandleToObject(_out_exceptionHandle);
@@ -534,7 +534,7 @@ namespace UnityEngineProxy
                 fixed (char* param_meshName = meshName)
                 {
                     long _out_exceptionHandle = 0;
-                    long _retIfaceTmpHandle = PInvokeCalls.StaticBatchingHelper_CUSTOM_InternalCombineVertices(GCHandledObjects.ArrayToGCHandle(meshes), new IntPtr((void*) param_meshName), out _out_exceptionHandle);
+                    long _retIfaceTmpHandle = PInvokeCalls.StaticBatchingHelper_CUSTOM_InternalCombineVertices(GCHandledObjects.ArrayToGCHandle(meshes), new IntPtr(param_meshName), out _out_exceptionHandle);
                     if (_out_exceptionHandle != 0) {
                         System.Exception _out_exception = (System.Exception) WinRTBridge.GCHandledObjects.GCHandleToObject(_out_exceptionHandle);
                         WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_out_exceptionHandle);

@@ -713,7 +713,7 @@ namespace UnityEngineProxy
 
 			// The result handle is only converted, never freed here. This differs from the error
 			// path, where FreeRetainedGCHandledObject is called.
-			return (System.Object)GCHandledObjects.GCHandleToObject(objHandle);
+			return GCHandledObjects.GCHandleToObject(objHandle);
 		}
 		/// <summary>
 		/// A System.Type cannot cross to native code directly. It is mapped to a type id with
@@ -738,7 +738,7 @@ namespace UnityEngineProxy
 			// Using the plain conversion here would not match the kind of handle the native side
 			// returns for arrays. The array comes back typed as System.Object, so the caller has
 			// to cast it to the element type it asked for.
-			return (System.Object)GCHandledObjects.GCHandleToPinnedArrayObject(objHandle);
+			return GCHandledObjects.GCHandleToPinnedArrayObject(objHandle);
 		}
 		/// <summary>
 		/// This uses the same type-id mapping and pinned-array conversion as FindObjectsOfType;
@@ -758,7 +758,7 @@ namespace UnityEngineProxy
 				throw outObj;
 			}
 
-			return (System.Object)GCHandledObjects.GCHandleToPinnedArrayObject(objHandle);
+			return GCHandledObjects.GCHandleToPinnedArrayObject(objHandle);
 		}
 		/// <summary>
 		/// This uses the same type-id mapping and pinned-array conversion; only the native entry
@@ -778,7 +778,7 @@ namespace UnityEngineProxy
 				throw outObj;
 			}
 
-			return (System.Object)GCHandledObjects.GCHandleToPinnedArrayObject(objHandle);
+			return GCHandledObjects.GCHandleToPinnedArrayObject(objHandle);
 		}
 		/// <summary>
 		/// A Type argument that returns one object rather than an array, so the plain
@@ -798,7 +798,7 @@ namespace UnityEngineProxy
 				throw outObj;
 			}
 
-			return (System.Object)GCHandledObjects.GCHandleToObject(objHandle);
+			return GCHandledObjects.GCHandleToObject(objHandle);
 		}
 		/// <summary>
 		/// type here is an Int32 code, not a System.Type, so no TypeInformation mapping is done.
@@ -817,7 +817,7 @@ namespace UnityEngineProxy
 				throw outObj;
 			}
 
-			return (System.Object)GCHandledObjects.GCHandleToObject(objHandle);
+			return GCHandledObjects.GCHandleToObject(objHandle);
 		}
 		/// <summary>
 		/// The result is returned as System.Object, and the caller must cast it to the expected
@@ -837,7 +837,7 @@ namespace UnityEngineProxy
 				throw outObj;
 			}
 
-			return (System.Object)GCHandledObjects.GCHandleToObject(objHandle);
+			return GCHandledObjects.GCHandleToObject(objHandle);
 		}
 		public static System.Object GraphicsSettings_CUSTOM_GetCustomShader(Int32 type)
 		{
@@ -853,7 +853,7 @@ namespace UnityEngineProxy
 				throw outObj;
 			}
 
-			return (System.Object)GCHandledObjects.GCHandleToObject(objHandle);
+			return GCHandledObjects.GCHandleToObject(objHandle);
 		}
 		/// <summary>
 		/// This is an array result, so it uses the pinned-array conversion like the
@@ -873,7 +873,7 @@ namespace UnityEngineProxy
 				throw outObj;
 			}
 
-			return (System.Object)GCHandledObjects.GCHandleToPinnedArrayObject(objHandle);
+			return GCHandledObjects.GCHandleToPinnedArrayObject(objHandle);
 		}
 		/// <summary>
 		/// A single texture result uses the plain conversion. The array getters below use the
@@ -893,7 +893,7 @@ namespace UnityEngineProxy
 				throw outObj;
 			}
 
-			return (System.Object)GCHandledObjects.GCHandleToObject(objHandle);
+			return GCHandledObjects.GCHandleToObject(objHandle);
 		}
 		/// <summary>
 		/// Float, vector and matrix arrays are all returned through the pinned-array conversion.
@@ -913,7 +913,7 @@ namespace UnityEngineProxy
 				throw outObj;
 			}
 
-			return (System.Object)GCHandledObjects.GCHandleToPinnedArrayObject(objHandle);
+			return GCHandledObjects.GCHandleToPinnedArrayObject(objHandle);
 		}
 		public static System.Object Shader_CUSTOM_GetGlobalVectorArrayImpl(Int32 nameID)
 		{
@@ -929,7 +929,7 @@ namespace UnityEngineProxy
 				throw outObj;
 			}
 
-			return (System.Object)GCHandledObjects.GCHandleToPinnedArrayObject(objHandle);
+			return GCHandledObjects.GCHandleToPinnedArrayObject(objHandle);
 		}
 		public static System.Object Shader_CUSTOM_GetGlobalMatrixArrayImpl(Int32 nameID)
 		{
@@ -945,7 +945,7 @@ namespace UnityEngineProxy
 				throw outObj;
 			}
 
-			return (System.Object)GCHandledObjects.GCHandleToPinnedArrayObject(objHandle);
+			return GCHandledObjects.GCHandleToPinnedArrayObject(objHandle);
 		}
 		/// <summary>
 		/// instanceId is an Int32 engine instance id passed by value. The object found for it is
@@ -965,7 +965,7 @@ namespace UnityEngineProxy
 				throw outObj;
 			}
 
-			return (System.Object)GCHandledObjects.GCHandleToObject(objHandle);
+			return GCHandledObjects.GCHandleToObject(objHandle);
 		}
 		/// <summary>
 		/// This takes a textureId, unlike the neighbouring getters, which take an instanceId.
@@ -985,7 +985,7 @@ namespace UnityEngineProxy
 				throw outObj;
 			}
 
-			return (System.Object)GCHandledObjects.GCHandleToObject(objHandle);
+			return GCHandledObjects.GCHandleToObject(objHandle);
 		}
 		public static System.Object VisibleReflectionProbe_CUSTOM_GetReflectionProbeObject(Int32 instanceId)
 		{
@@ -1001,7 +1001,7 @@ namespace UnityEngineProxy
 				throw outObj;
 			}
 
-			return (System.Object)GCHandledObjects.GCHandleToObject(objHandle);
+			return GCHandledObjects.GCHandleToObject(objHandle);
 		}
 		/// <summary>
 		/// This follows the same single-object pattern: check the error first, then convert the
@@ -1021,7 +1021,7 @@ namespace UnityEngineProxy
 				throw outObj;
 			}
 
-			return (System.Object)GCHandledObjects.GCHandleToObject(objHandle);
+			return GCHandledObjects.GCHandleToObject(objHandle);
 		}
 	}
 }

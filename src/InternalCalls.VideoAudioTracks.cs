@@ -22,7 +22,7 @@ namespace UnityEngineProxy
 			{
 				// The handle must be resolved to the exception before it is freed, since freeing
 				// first would leave nothing to rethrow.
-				var ex = (Exception)(object) GCHandledObjects.GCHandleToObject(exception);
+				var ex = (Exception)GCHandledObjects.GCHandleToObject(exception);
 				// The native side retains the exception handle, so it is released here before
 				// throwing to avoid leaking it.
 				GCHandledObjects.FreeRetainedGCHandledObject(exception);
@@ -37,7 +37,7 @@ namespace UnityEngineProxy
 			var result = PInvokeCalls.VideoPlayer_CUSTOM_GetTargetAudioSource(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, trackIndex, out exception);
 			if (exception != 0L)
 			{
-				var ex = (Exception)(object) GCHandledObjects.GCHandleToObject(exception);
+				var ex = (Exception)GCHandledObjects.GCHandleToObject(exception);
 				GCHandledObjects.FreeRetainedGCHandledObject(exception);
 				throw ex;
 			}
@@ -57,7 +57,7 @@ namespace UnityEngineProxy
 			PInvokeCalls.VideoPlayer_CUSTOM_INTERNAL_CALL_SetTargetAudioSource(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, trackIndex, source != null ? ((global::UnityEngine.Object)source).m_CachedPtr : System.IntPtr.Zero, out exception);
 			if (exception != 0L)
 			{
-				var ex = (Exception)(object) GCHandledObjects.GCHandleToObject(exception);
+				var ex = (Exception)GCHandledObjects.GCHandleToObject(exception);
 				GCHandledObjects.FreeRetainedGCHandledObject(exception);
 				throw ex;
 			}
@@ -70,7 +70,7 @@ namespace UnityEngineProxy
 			var result = PInvokeCalls.VideoClip_CUSTOM_INTERNAL_CALL_GetAudioSampleRate(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, audioTrackIdx, out exception);
 			if (exception != 0L)
 			{
-				var ex = (Exception)(object) GCHandledObjects.GCHandleToObject(exception);
+				var ex = (Exception)GCHandledObjects.GCHandleToObject(exception);
 				GCHandledObjects.FreeRetainedGCHandledObject(exception);
 				throw ex;
 			}
@@ -85,7 +85,7 @@ namespace UnityEngineProxy
 			var result = PInvokeCalls.UnsafeUtility_CUSTOM_Malloc(size, alignment, label, out exception);
 			if (exception != 0L)
 			{
-				var ex = (Exception)(object) GCHandledObjects.GCHandleToObject(exception);
+				var ex = (Exception)GCHandledObjects.GCHandleToObject(exception);
 				GCHandledObjects.FreeRetainedGCHandledObject(exception);
 				throw ex;
 			}
