@@ -15,25 +15,25 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static void CharacterJoint_CUSTOM_INTERNAL_get_twistLimitSpring(object self, System.IntPtr paramValue)
 		{
-			// No initial value is needed because the call assigns retVal through its out parameter
+			// No initial value is needed because the call assigns exceptionHandle through its out parameter
 			// before it is read.
-			Int64 retVal;
+			Int64 exceptionHandle;
 			// A null self is passed as IntPtr.Zero, so the native side decides how a missing joint
 			// is reported. A non-null self that is not a UnityEngine.Object fails the cast with
 			// InvalidCastException before any native call is made.
-			InternalCalls.PInvokeCalls.CharacterJoint_CUSTOM_INTERNAL_get_twistLimitSpring(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out retVal);
+			InternalCalls.PInvokeCalls.CharacterJoint_CUSTOM_INTERNAL_get_twistLimitSpring(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exceptionHandle);
 			// Zero is the only success status. Any other value is treated as a handle, never as an
 			// error code to compare against.
-			if (retVal != 0L)
+			if (exceptionHandle != 0L)
 			{
 				// A nonzero status is a GC handle to the exception raised on the native side. The
 				// object is taken out of the handle before the handle is released, and from then
 				// on the local reference keeps it alive.
-				System.Exception lastException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retVal);
+				System.Exception lastException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
 				// The retained handle is released before throwing because no line after the throw
 				// runs. Moving this below the throw would leave every reported failure's handle
 				// held.
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retVal);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				// A fresh throw sets the stack trace, so the managed trace starts in this wrapper,
 				// not in the native code that reported the error.
 				throw lastException;
@@ -48,12 +48,12 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static void CharacterJoint_CUSTOM_INTERNAL_set_twistLimitSpring(object self, System.IntPtr paramValue)
 		{
-			Int64 retVal;
-			InternalCalls.PInvokeCalls.CharacterJoint_CUSTOM_INTERNAL_set_twistLimitSpring(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out retVal);
-			if (retVal != 0L)
+			Int64 exceptionHandle;
+			InternalCalls.PInvokeCalls.CharacterJoint_CUSTOM_INTERNAL_set_twistLimitSpring(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exceptionHandle);
+			if (exceptionHandle != 0L)
 			{
-				System.Exception lastException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retVal);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retVal);
+				System.Exception lastException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw lastException;
 			}
 		}
@@ -66,12 +66,12 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static void CharacterJoint_CUSTOM_INTERNAL_get_swingLimitSpring(object self, System.IntPtr paramValue)
 		{
-			Int64 retVal;
-			InternalCalls.PInvokeCalls.CharacterJoint_CUSTOM_INTERNAL_get_swingLimitSpring(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out retVal);
-			if (retVal != 0L)
+			Int64 exceptionHandle;
+			InternalCalls.PInvokeCalls.CharacterJoint_CUSTOM_INTERNAL_get_swingLimitSpring(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exceptionHandle);
+			if (exceptionHandle != 0L)
 			{
-				System.Exception lastException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retVal);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retVal);
+				System.Exception lastException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw lastException;
 			}
 		}
@@ -84,12 +84,12 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static void CharacterJoint_CUSTOM_INTERNAL_set_swingLimitSpring(object self, System.IntPtr paramValue)
 		{
-			Int64 retVal;
-			InternalCalls.PInvokeCalls.CharacterJoint_CUSTOM_INTERNAL_set_swingLimitSpring(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out retVal);
-			if (retVal != 0L)
+			Int64 exceptionHandle;
+			InternalCalls.PInvokeCalls.CharacterJoint_CUSTOM_INTERNAL_set_swingLimitSpring(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exceptionHandle);
+			if (exceptionHandle != 0L)
 			{
-				System.Exception lastException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retVal);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retVal);
+				System.Exception lastException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw lastException;
 			}
 		}
@@ -102,12 +102,12 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static void CharacterJoint_CUSTOM_INTERNAL_get_lowTwistLimit(object self, System.IntPtr paramValue)
 		{
-			Int64 retVal;
-			InternalCalls.PInvokeCalls.CharacterJoint_CUSTOM_INTERNAL_get_lowTwistLimit(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out retVal);
-			if (retVal != 0L)
+			Int64 exceptionHandle;
+			InternalCalls.PInvokeCalls.CharacterJoint_CUSTOM_INTERNAL_get_lowTwistLimit(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exceptionHandle);
+			if (exceptionHandle != 0L)
 			{
-				System.Exception lastException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retVal);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retVal);
+				System.Exception lastException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw lastException;
 			}
 		}
@@ -120,12 +120,12 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static void CharacterJoint_CUSTOM_INTERNAL_set_lowTwistLimit(object self, System.IntPtr paramValue)
 		{
-			Int64 retVal;
-			InternalCalls.PInvokeCalls.CharacterJoint_CUSTOM_INTERNAL_set_lowTwistLimit(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out retVal);
-			if (retVal != 0L)
+			Int64 exceptionHandle;
+			InternalCalls.PInvokeCalls.CharacterJoint_CUSTOM_INTERNAL_set_lowTwistLimit(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exceptionHandle);
+			if (exceptionHandle != 0L)
 			{
-				System.Exception lastException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retVal);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retVal);
+				System.Exception lastException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw lastException;
 			}
 		}
@@ -138,12 +138,12 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static void CharacterJoint_CUSTOM_INTERNAL_get_highTwistLimit(object self, System.IntPtr paramValue)
 		{
-			Int64 retVal;
-			InternalCalls.PInvokeCalls.CharacterJoint_CUSTOM_INTERNAL_get_highTwistLimit(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out retVal);
-			if (retVal != 0L)
+			Int64 exceptionHandle;
+			InternalCalls.PInvokeCalls.CharacterJoint_CUSTOM_INTERNAL_get_highTwistLimit(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exceptionHandle);
+			if (exceptionHandle != 0L)
 			{
-				System.Exception lastException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retVal);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retVal);
+				System.Exception lastException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw lastException;
 			}
 		}
@@ -156,12 +156,12 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static void CharacterJoint_CUSTOM_INTERNAL_set_highTwistLimit(object self, System.IntPtr paramValue)
 		{
-			Int64 retVal;
-			InternalCalls.PInvokeCalls.CharacterJoint_CUSTOM_INTERNAL_set_highTwistLimit(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out retVal);
-			if (retVal != 0L)
+			Int64 exceptionHandle;
+			InternalCalls.PInvokeCalls.CharacterJoint_CUSTOM_INTERNAL_set_highTwistLimit(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exceptionHandle);
+			if (exceptionHandle != 0L)
 			{
-				System.Exception lastException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retVal);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retVal);
+				System.Exception lastException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw lastException;
 			}
 		}
@@ -173,12 +173,12 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static void CharacterJoint_CUSTOM_INTERNAL_get_swing1Limit(object self, System.IntPtr paramValue)
 		{
-			Int64 retVal;
-			InternalCalls.PInvokeCalls.CharacterJoint_CUSTOM_INTERNAL_get_swing1Limit(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out retVal);
-			if (retVal != 0L)
+			Int64 exceptionHandle;
+			InternalCalls.PInvokeCalls.CharacterJoint_CUSTOM_INTERNAL_get_swing1Limit(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exceptionHandle);
+			if (exceptionHandle != 0L)
 			{
-				System.Exception lastException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retVal);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retVal);
+				System.Exception lastException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw lastException;
 			}
 		}
@@ -190,12 +190,12 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static void CharacterJoint_CUSTOM_INTERNAL_set_swing1Limit(object self, System.IntPtr paramValue)
 		{
-			Int64 retVal;
-			InternalCalls.PInvokeCalls.CharacterJoint_CUSTOM_INTERNAL_set_swing1Limit(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out retVal);
-			if (retVal != 0L)
+			Int64 exceptionHandle;
+			InternalCalls.PInvokeCalls.CharacterJoint_CUSTOM_INTERNAL_set_swing1Limit(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exceptionHandle);
+			if (exceptionHandle != 0L)
 			{
-				System.Exception lastException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retVal);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retVal);
+				System.Exception lastException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw lastException;
 			}
 		}
@@ -207,12 +207,12 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static void CharacterJoint_CUSTOM_INTERNAL_get_swing2Limit(object self, System.IntPtr paramValue)
 		{
-			Int64 retVal;
-			InternalCalls.PInvokeCalls.CharacterJoint_CUSTOM_INTERNAL_get_swing2Limit(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out retVal);
-			if (retVal != 0L)
+			Int64 exceptionHandle;
+			InternalCalls.PInvokeCalls.CharacterJoint_CUSTOM_INTERNAL_get_swing2Limit(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exceptionHandle);
+			if (exceptionHandle != 0L)
 			{
-				System.Exception lastException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retVal);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retVal);
+				System.Exception lastException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw lastException;
 			}
 		}
@@ -224,12 +224,12 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static void CharacterJoint_CUSTOM_INTERNAL_set_swing2Limit(object self, System.IntPtr paramValue)
 		{
-			Int64 retVal;
-			InternalCalls.PInvokeCalls.CharacterJoint_CUSTOM_INTERNAL_set_swing2Limit(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out retVal);
-			if (retVal != 0L)
+			Int64 exceptionHandle;
+			InternalCalls.PInvokeCalls.CharacterJoint_CUSTOM_INTERNAL_set_swing2Limit(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exceptionHandle);
+			if (exceptionHandle != 0L)
 			{
-				System.Exception lastException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retVal);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retVal);
+				System.Exception lastException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw lastException;
 			}
 		}
@@ -245,12 +245,12 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static void ConfigurableJoint_CUSTOM_INTERNAL_get_secondaryAxis(object self, System.IntPtr paramValue)
 		{
-			Int64 retVal;
-			InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_INTERNAL_get_secondaryAxis(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out retVal);
-			if (retVal != 0L)
+			Int64 exceptionHandle;
+			InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_INTERNAL_get_secondaryAxis(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exceptionHandle);
+			if (exceptionHandle != 0L)
 			{
-				System.Exception lastException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retVal);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retVal);
+				System.Exception lastException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw lastException;
 			}
 		}
@@ -263,12 +263,12 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static void ConfigurableJoint_CUSTOM_INTERNAL_set_secondaryAxis(object self, System.IntPtr paramValue)
 		{
-			Int64 retVal;
-			InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_INTERNAL_set_secondaryAxis(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out retVal);
-			if (retVal != 0L)
+			Int64 exceptionHandle;
+			InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_INTERNAL_set_secondaryAxis(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exceptionHandle);
+			if (exceptionHandle != 0L)
 			{
-				System.Exception lastException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retVal);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retVal);
+				System.Exception lastException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw lastException;
 			}
 		}
@@ -281,12 +281,12 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static void ConfigurableJoint_CUSTOM_INTERNAL_get_linearLimitSpring(object self, System.IntPtr paramValue)
 		{
-			Int64 retVal;
-			InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_INTERNAL_get_linearLimitSpring(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out retVal);
-			if (retVal != 0L)
+			Int64 exceptionHandle;
+			InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_INTERNAL_get_linearLimitSpring(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exceptionHandle);
+			if (exceptionHandle != 0L)
 			{
-				System.Exception lastException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retVal);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retVal);
+				System.Exception lastException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw lastException;
 			}
 		}
@@ -299,12 +299,12 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static void ConfigurableJoint_CUSTOM_INTERNAL_set_linearLimitSpring(object self, System.IntPtr paramValue)
 		{
-			Int64 retVal;
-			InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_INTERNAL_set_linearLimitSpring(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out retVal);
-			if (retVal != 0L)
+			Int64 exceptionHandle;
+			InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_INTERNAL_set_linearLimitSpring(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exceptionHandle);
+			if (exceptionHandle != 0L)
 			{
-				System.Exception lastException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retVal);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retVal);
+				System.Exception lastException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw lastException;
 			}
 		}
@@ -317,12 +317,12 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static void ConfigurableJoint_CUSTOM_INTERNAL_get_angularXLimitSpring(object self, System.IntPtr paramValue)
 		{
-			Int64 retVal;
-			InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_INTERNAL_get_angularXLimitSpring(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out retVal);
-			if (retVal != 0L)
+			Int64 exceptionHandle;
+			InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_INTERNAL_get_angularXLimitSpring(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exceptionHandle);
+			if (exceptionHandle != 0L)
 			{
-				System.Exception lastException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retVal);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retVal);
+				System.Exception lastException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw lastException;
 			}
 		}
@@ -335,12 +335,12 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static void ConfigurableJoint_CUSTOM_INTERNAL_set_angularXLimitSpring(object self, System.IntPtr paramValue)
 		{
-			Int64 retVal;
-			InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_INTERNAL_set_angularXLimitSpring(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out retVal);
-			if (retVal != 0L)
+			Int64 exceptionHandle;
+			InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_INTERNAL_set_angularXLimitSpring(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exceptionHandle);
+			if (exceptionHandle != 0L)
 			{
-				System.Exception lastException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retVal);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retVal);
+				System.Exception lastException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw lastException;
 			}
 		}
@@ -353,12 +353,12 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static void ConfigurableJoint_CUSTOM_INTERNAL_get_angularYZLimitSpring(object self, System.IntPtr paramValue)
 		{
-			Int64 retVal;
-			InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_INTERNAL_get_angularYZLimitSpring(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out retVal);
-			if (retVal != 0L)
+			Int64 exceptionHandle;
+			InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_INTERNAL_get_angularYZLimitSpring(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exceptionHandle);
+			if (exceptionHandle != 0L)
 			{
-				System.Exception lastException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retVal);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retVal);
+				System.Exception lastException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw lastException;
 			}
 		}
@@ -371,12 +371,12 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static void ConfigurableJoint_CUSTOM_INTERNAL_set_angularYZLimitSpring(object self, System.IntPtr paramValue)
 		{
-			Int64 retVal;
-			InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_INTERNAL_set_angularYZLimitSpring(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out retVal);
-			if (retVal != 0L)
+			Int64 exceptionHandle;
+			InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_INTERNAL_set_angularYZLimitSpring(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exceptionHandle);
+			if (exceptionHandle != 0L)
 			{
-				System.Exception lastException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retVal);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retVal);
+				System.Exception lastException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw lastException;
 			}
 		}
@@ -388,12 +388,12 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static void ConfigurableJoint_CUSTOM_INTERNAL_get_linearLimit(object self, System.IntPtr paramValue)
 		{
-			Int64 retVal;
-			InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_INTERNAL_get_linearLimit(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out retVal);
-			if (retVal != 0L)
+			Int64 exceptionHandle;
+			InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_INTERNAL_get_linearLimit(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exceptionHandle);
+			if (exceptionHandle != 0L)
 			{
-				System.Exception lastException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retVal);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retVal);
+				System.Exception lastException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw lastException;
 			}
 		}
@@ -406,12 +406,12 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static void ConfigurableJoint_CUSTOM_INTERNAL_set_linearLimit(object self, System.IntPtr paramValue)
 		{
-			Int64 retVal;
-			InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_INTERNAL_set_linearLimit(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out retVal);
-			if (retVal != 0L)
+			Int64 exceptionHandle;
+			InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_INTERNAL_set_linearLimit(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exceptionHandle);
+			if (exceptionHandle != 0L)
 			{
-				System.Exception lastException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retVal);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retVal);
+				System.Exception lastException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw lastException;
 			}
 		}
@@ -423,12 +423,12 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static void ConfigurableJoint_CUSTOM_INTERNAL_get_lowAngularXLimit(object self, System.IntPtr paramValue)
 		{
-			Int64 retVal;
-			InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_INTERNAL_get_lowAngularXLimit(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out retVal);
-			if (retVal != 0L)
+			Int64 exceptionHandle;
+			InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_INTERNAL_get_lowAngularXLimit(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exceptionHandle);
+			if (exceptionHandle != 0L)
 			{
-				System.Exception lastException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retVal);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retVal);
+				System.Exception lastException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw lastException;
 			}
 		}
@@ -441,12 +441,12 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static void ConfigurableJoint_CUSTOM_INTERNAL_set_lowAngularXLimit(object self, System.IntPtr paramValue)
 		{
-			Int64 retVal;
-			InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_INTERNAL_set_lowAngularXLimit(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out retVal);
-			if (retVal != 0L)
+			Int64 exceptionHandle;
+			InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_INTERNAL_set_lowAngularXLimit(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exceptionHandle);
+			if (exceptionHandle != 0L)
 			{
-				System.Exception lastException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retVal);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retVal);
+				System.Exception lastException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw lastException;
 			}
 		}
@@ -458,12 +458,12 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static void ConfigurableJoint_CUSTOM_INTERNAL_get_highAngularXLimit(object self, System.IntPtr paramValue)
 		{
-			Int64 retVal;
-			InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_INTERNAL_get_highAngularXLimit(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out retVal);
-			if (retVal != 0L)
+			Int64 exceptionHandle;
+			InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_INTERNAL_get_highAngularXLimit(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exceptionHandle);
+			if (exceptionHandle != 0L)
 			{
-				System.Exception lastException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retVal);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retVal);
+				System.Exception lastException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw lastException;
 			}
 		}
@@ -476,12 +476,12 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static void ConfigurableJoint_CUSTOM_INTERNAL_set_highAngularXLimit(object self, System.IntPtr paramValue)
 		{
-			Int64 retVal;
-			InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_INTERNAL_set_highAngularXLimit(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out retVal);
-			if (retVal != 0L)
+			Int64 exceptionHandle;
+			InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_INTERNAL_set_highAngularXLimit(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exceptionHandle);
+			if (exceptionHandle != 0L)
 			{
-				System.Exception lastException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retVal);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retVal);
+				System.Exception lastException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw lastException;
 			}
 		}
@@ -493,12 +493,12 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static void ConfigurableJoint_CUSTOM_INTERNAL_get_angularYLimit(object self, System.IntPtr paramValue)
 		{
-			Int64 retVal;
-			InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_INTERNAL_get_angularYLimit(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out retVal);
-			if (retVal != 0L)
+			Int64 exceptionHandle;
+			InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_INTERNAL_get_angularYLimit(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exceptionHandle);
+			if (exceptionHandle != 0L)
 			{
-				System.Exception lastException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retVal);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retVal);
+				System.Exception lastException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw lastException;
 			}
 		}
@@ -510,12 +510,12 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static void ConfigurableJoint_CUSTOM_INTERNAL_set_angularYLimit(object self, System.IntPtr paramValue)
 		{
-			Int64 retVal;
-			InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_INTERNAL_set_angularYLimit(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out retVal);
-			if (retVal != 0L)
+			Int64 exceptionHandle;
+			InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_INTERNAL_set_angularYLimit(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exceptionHandle);
+			if (exceptionHandle != 0L)
 			{
-				System.Exception lastException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retVal);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retVal);
+				System.Exception lastException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw lastException;
 			}
 		}
@@ -527,12 +527,12 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static void ConfigurableJoint_CUSTOM_INTERNAL_get_angularZLimit(object self, System.IntPtr paramValue)
 		{
-			Int64 retVal;
-			InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_INTERNAL_get_angularZLimit(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out retVal);
-			if (retVal != 0L)
+			Int64 exceptionHandle;
+			InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_INTERNAL_get_angularZLimit(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exceptionHandle);
+			if (exceptionHandle != 0L)
 			{
-				System.Exception lastException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retVal);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retVal);
+				System.Exception lastException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw lastException;
 			}
 		}
@@ -544,12 +544,12 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static void ConfigurableJoint_CUSTOM_INTERNAL_set_angularZLimit(object self, System.IntPtr paramValue)
 		{
-			Int64 retVal;
-			InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_INTERNAL_set_angularZLimit(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out retVal);
-			if (retVal != 0L)
+			Int64 exceptionHandle;
+			InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_INTERNAL_set_angularZLimit(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exceptionHandle);
+			if (exceptionHandle != 0L)
 			{
-				System.Exception lastException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retVal);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retVal);
+				System.Exception lastException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw lastException;
 			}
 		}
@@ -562,12 +562,12 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static void ConfigurableJoint_CUSTOM_INTERNAL_get_targetPosition(object self, System.IntPtr paramValue)
 		{
-			Int64 retVal;
-			InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_INTERNAL_get_targetPosition(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out retVal);
-			if (retVal != 0L)
+			Int64 exceptionHandle;
+			InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_INTERNAL_get_targetPosition(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exceptionHandle);
+			if (exceptionHandle != 0L)
 			{
-				System.Exception lastException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retVal);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retVal);
+				System.Exception lastException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw lastException;
 			}
 		}
@@ -580,12 +580,12 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static void ConfigurableJoint_CUSTOM_INTERNAL_set_targetPosition(object self, System.IntPtr paramValue)
 		{
-			Int64 retVal;
-			InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_INTERNAL_set_targetPosition(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out retVal);
-			if (retVal != 0L)
+			Int64 exceptionHandle;
+			InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_INTERNAL_set_targetPosition(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exceptionHandle);
+			if (exceptionHandle != 0L)
 			{
-				System.Exception lastException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retVal);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retVal);
+				System.Exception lastException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw lastException;
 			}
 		}
@@ -598,12 +598,12 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static void ConfigurableJoint_CUSTOM_INTERNAL_get_targetVelocity(object self, System.IntPtr paramValue)
 		{
-			Int64 retVal;
-			InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_INTERNAL_get_targetVelocity(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out retVal);
-			if (retVal != 0L)
+			Int64 exceptionHandle;
+			InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_INTERNAL_get_targetVelocity(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exceptionHandle);
+			if (exceptionHandle != 0L)
 			{
-				System.Exception lastException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retVal);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retVal);
+				System.Exception lastException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw lastException;
 			}
 		}
@@ -616,12 +616,12 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static void ConfigurableJoint_CUSTOM_INTERNAL_set_targetVelocity(object self, System.IntPtr paramValue)
 		{
-			Int64 retVal;
-			InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_INTERNAL_set_targetVelocity(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out retVal);
-			if (retVal != 0L)
+			Int64 exceptionHandle;
+			InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_INTERNAL_set_targetVelocity(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exceptionHandle);
+			if (exceptionHandle != 0L)
 			{
-				System.Exception lastException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retVal);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retVal);
+				System.Exception lastException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw lastException;
 			}
 		}
@@ -633,12 +633,12 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static void ConfigurableJoint_CUSTOM_INTERNAL_get_xDrive(object self, System.IntPtr paramValue)
 		{
-			Int64 retVal;
-			InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_INTERNAL_get_xDrive(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out retVal);
-			if (retVal != 0L)
+			Int64 exceptionHandle;
+			InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_INTERNAL_get_xDrive(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exceptionHandle);
+			if (exceptionHandle != 0L)
 			{
-				System.Exception lastException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retVal);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retVal);
+				System.Exception lastException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw lastException;
 			}
 		}
@@ -651,12 +651,12 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static void ConfigurableJoint_CUSTOM_INTERNAL_set_xDrive(object self, System.IntPtr paramValue)
 		{
-			Int64 retVal;
-			InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_INTERNAL_set_xDrive(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out retVal);
-			if (retVal != 0L)
+			Int64 exceptionHandle;
+			InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_INTERNAL_set_xDrive(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exceptionHandle);
+			if (exceptionHandle != 0L)
 			{
-				System.Exception lastException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retVal);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retVal);
+				System.Exception lastException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw lastException;
 			}
 		}
@@ -668,12 +668,12 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static void ConfigurableJoint_CUSTOM_INTERNAL_get_yDrive(object self, System.IntPtr paramValue)
 		{
-			Int64 retVal;
-			InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_INTERNAL_get_yDrive(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out retVal);
-			if (retVal != 0L)
+			Int64 exceptionHandle;
+			InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_INTERNAL_get_yDrive(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exceptionHandle);
+			if (exceptionHandle != 0L)
 			{
-				System.Exception lastException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retVal);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retVal);
+				System.Exception lastException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw lastException;
 			}
 		}
@@ -686,12 +686,12 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static void ConfigurableJoint_CUSTOM_INTERNAL_set_yDrive(object self, System.IntPtr paramValue)
 		{
-			Int64 retVal;
-			InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_INTERNAL_set_yDrive(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out retVal);
-			if (retVal != 0L)
+			Int64 exceptionHandle;
+			InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_INTERNAL_set_yDrive(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exceptionHandle);
+			if (exceptionHandle != 0L)
 			{
-				System.Exception lastException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retVal);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retVal);
+				System.Exception lastException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw lastException;
 			}
 		}
@@ -703,12 +703,12 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static void ConfigurableJoint_CUSTOM_INTERNAL_get_zDrive(object self, System.IntPtr paramValue)
 		{
-			Int64 retVal;
-			InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_INTERNAL_get_zDrive(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out retVal);
-			if (retVal != 0L)
+			Int64 exceptionHandle;
+			InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_INTERNAL_get_zDrive(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exceptionHandle);
+			if (exceptionHandle != 0L)
 			{
-				System.Exception lastException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retVal);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retVal);
+				System.Exception lastException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw lastException;
 			}
 		}
@@ -721,12 +721,12 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static void ConfigurableJoint_CUSTOM_INTERNAL_set_zDrive(object self, System.IntPtr paramValue)
 		{
-			Int64 retVal;
-			InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_INTERNAL_set_zDrive(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out retVal);
-			if (retVal != 0L)
+			Int64 exceptionHandle;
+			InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_INTERNAL_set_zDrive(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exceptionHandle);
+			if (exceptionHandle != 0L)
 			{
-				System.Exception lastException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retVal);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retVal);
+				System.Exception lastException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw lastException;
 			}
 		}
@@ -739,12 +739,12 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static void ConfigurableJoint_CUSTOM_INTERNAL_get_targetRotation(object self, System.IntPtr paramValue)
 		{
-			Int64 retVal;
-			InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_INTERNAL_get_targetRotation(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out retVal);
-			if (retVal != 0L)
+			Int64 exceptionHandle;
+			InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_INTERNAL_get_targetRotation(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exceptionHandle);
+			if (exceptionHandle != 0L)
 			{
-				System.Exception lastException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retVal);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retVal);
+				System.Exception lastException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw lastException;
 			}
 		}
@@ -757,12 +757,12 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static void ConfigurableJoint_CUSTOM_INTERNAL_set_targetRotation(object self, System.IntPtr paramValue)
 		{
-			Int64 retVal;
-			InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_INTERNAL_set_targetRotation(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out retVal);
-			if (retVal != 0L)
+			Int64 exceptionHandle;
+			InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_INTERNAL_set_targetRotation(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exceptionHandle);
+			if (exceptionHandle != 0L)
 			{
-				System.Exception lastException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retVal);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retVal);
+				System.Exception lastException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw lastException;
 			}
 		}
@@ -775,12 +775,12 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static void ConfigurableJoint_CUSTOM_INTERNAL_get_targetAngularVelocity(object self, System.IntPtr paramValue)
 		{
-			Int64 retVal;
-			InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_INTERNAL_get_targetAngularVelocity(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out retVal);
-			if (retVal != 0L)
+			Int64 exceptionHandle;
+			InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_INTERNAL_get_targetAngularVelocity(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exceptionHandle);
+			if (exceptionHandle != 0L)
 			{
-				System.Exception lastException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retVal);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retVal);
+				System.Exception lastException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw lastException;
 			}
 		}
@@ -793,12 +793,12 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static void ConfigurableJoint_CUSTOM_INTERNAL_set_targetAngularVelocity(object self, System.IntPtr paramValue)
 		{
-			Int64 retVal;
-			InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_INTERNAL_set_targetAngularVelocity(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out retVal);
-			if (retVal != 0L)
+			Int64 exceptionHandle;
+			InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_INTERNAL_set_targetAngularVelocity(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exceptionHandle);
+			if (exceptionHandle != 0L)
 			{
-				System.Exception lastException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retVal);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retVal);
+				System.Exception lastException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw lastException;
 			}
 		}
@@ -810,12 +810,12 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static void ConfigurableJoint_CUSTOM_INTERNAL_get_angularXDrive(object self, System.IntPtr paramValue)
 		{
-			Int64 retVal;
-			InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_INTERNAL_get_angularXDrive(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out retVal);
-			if (retVal != 0L)
+			Int64 exceptionHandle;
+			InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_INTERNAL_get_angularXDrive(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exceptionHandle);
+			if (exceptionHandle != 0L)
 			{
-				System.Exception lastException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retVal);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retVal);
+				System.Exception lastException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw lastException;
 			}
 		}
@@ -827,12 +827,12 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static void ConfigurableJoint_CUSTOM_INTERNAL_set_angularXDrive(object self, System.IntPtr paramValue)
 		{
-			Int64 retVal;
-			InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_INTERNAL_set_angularXDrive(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out retVal);
-			if (retVal != 0L)
+			Int64 exceptionHandle;
+			InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_INTERNAL_set_angularXDrive(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exceptionHandle);
+			if (exceptionHandle != 0L)
 			{
-				System.Exception lastException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retVal);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retVal);
+				System.Exception lastException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw lastException;
 			}
 		}
@@ -844,12 +844,12 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static void ConfigurableJoint_CUSTOM_INTERNAL_get_angularYZDrive(object self, System.IntPtr paramValue)
 		{
-			Int64 retVal;
-			InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_INTERNAL_get_angularYZDrive(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out retVal);
-			if (retVal != 0L)
+			Int64 exceptionHandle;
+			InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_INTERNAL_get_angularYZDrive(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exceptionHandle);
+			if (exceptionHandle != 0L)
 			{
-				System.Exception lastException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retVal);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retVal);
+				System.Exception lastException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw lastException;
 			}
 		}
@@ -862,12 +862,12 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static void ConfigurableJoint_CUSTOM_INTERNAL_set_angularYZDrive(object self, System.IntPtr paramValue)
 		{
-			Int64 retVal;
-			InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_INTERNAL_set_angularYZDrive(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out retVal);
-			if (retVal != 0L)
+			Int64 exceptionHandle;
+			InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_INTERNAL_set_angularYZDrive(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exceptionHandle);
+			if (exceptionHandle != 0L)
 			{
-				System.Exception lastException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retVal);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retVal);
+				System.Exception lastException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw lastException;
 			}
 		}
@@ -879,12 +879,12 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static void ConfigurableJoint_CUSTOM_INTERNAL_get_slerpDrive(object self, System.IntPtr paramValue)
 		{
-			Int64 retVal;
-			InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_INTERNAL_get_slerpDrive(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out retVal);
-			if (retVal != 0L)
+			Int64 exceptionHandle;
+			InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_INTERNAL_get_slerpDrive(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exceptionHandle);
+			if (exceptionHandle != 0L)
 			{
-				System.Exception lastException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retVal);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retVal);
+				System.Exception lastException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw lastException;
 			}
 		}
@@ -896,12 +896,12 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static void ConfigurableJoint_CUSTOM_INTERNAL_set_slerpDrive(object self, System.IntPtr paramValue)
 		{
-			Int64 retVal;
-			InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_INTERNAL_set_slerpDrive(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out retVal);
-			if (retVal != 0L)
+			Int64 exceptionHandle;
+			InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_INTERNAL_set_slerpDrive(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exceptionHandle);
+			if (exceptionHandle != 0L)
 			{
-				System.Exception lastException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retVal);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retVal);
+				System.Exception lastException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw lastException;
 			}
 		}

@@ -689,26 +689,25 @@ namespace UnityEngineProxy
 		}
 		/// <summary>
 		/// The methods from here on also return a value. The native return value is a handle to the
-		/// result, while failure still arrives through the out parameter, here named outObjHandle.
+		/// result, while failure still arrives through the out parameter, here named errorHandle.
 		/// </summary>
 		public static System.Object Application_CUSTOM_RequestUserAuthorization(Int32 mode)
 		{
-			// Despite its name, outObjHandle carries the error handle, not the result. The result
-			// comes back as the return value, objHandle.
-			Int64 outObjHandle;
+			// The error comes back through errorHandle, the result as the return value, objHandle.
+			Int64 errorHandle;
 			Int64 objHandle = PInvokeCalls.Application_CUSTOM_RequestUserAuthorization(
 				mode
-				, out outObjHandle
+				, out errorHandle
 			);
 			// The error must be checked before objHandle is used, because on failure the return
 			// value is not relied on.
-			if (outObjHandle != 0L)
+			if (errorHandle != 0L)
 			{
 				// As in the void wrappers, convert the handle first and free it second, then
 				// throw.
-				System.Exception outObj = (System.Exception)GCHandledObjects.GCHandleToObject(outObjHandle);
-				GCHandledObjects.FreeRetainedGCHandledObject(outObjHandle);
-				throw outObj;
+				System.Exception error = (System.Exception)GCHandledObjects.GCHandleToObject(errorHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(errorHandle);
+				throw error;
 			}
 
 			// The result handle is only converted, never freed here. This differs from the error
@@ -722,16 +721,16 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static System.Object Object_CUSTOM_FindObjectsOfType(System.Type type)
 		{
-			Int64 outObjHandle;
+			Int64 errorHandle;
 			Int64 objHandle = PInvokeCalls.Object_CUSTOM_FindObjectsOfType(
 				TypeInformation.GetTypeIdFromType(type)
-				, out outObjHandle
+				, out errorHandle
 			);
-			if (outObjHandle != 0L)
+			if (errorHandle != 0L)
 			{
-				System.Exception outObj = (System.Exception)GCHandledObjects.GCHandleToObject(outObjHandle);
-				GCHandledObjects.FreeRetainedGCHandledObject(outObjHandle);
-				throw outObj;
+				System.Exception error = (System.Exception)GCHandledObjects.GCHandleToObject(errorHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(errorHandle);
+				throw error;
 			}
 
 			// Array results go through GCHandleToPinnedArrayObject rather than GCHandleToObject.
@@ -746,16 +745,16 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static System.Object Object_CUSTOM_FindSceneObjectsOfType(System.Type type)
 		{
-			Int64 outObjHandle;
+			Int64 errorHandle;
 			Int64 objHandle = PInvokeCalls.Object_CUSTOM_FindSceneObjectsOfType(
 				TypeInformation.GetTypeIdFromType(type)
-				, out outObjHandle
+				, out errorHandle
 			);
-			if (outObjHandle != 0L)
+			if (errorHandle != 0L)
 			{
-				System.Exception outObj = (System.Exception)GCHandledObjects.GCHandleToObject(outObjHandle);
-				GCHandledObjects.FreeRetainedGCHandledObject(outObjHandle);
-				throw outObj;
+				System.Exception error = (System.Exception)GCHandledObjects.GCHandleToObject(errorHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(errorHandle);
+				throw error;
 			}
 
 			return GCHandledObjects.GCHandleToPinnedArrayObject(objHandle);
@@ -766,16 +765,16 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static System.Object Object_CUSTOM_FindObjectsOfTypeIncludingAssets(System.Type type)
 		{
-			Int64 outObjHandle;
+			Int64 errorHandle;
 			Int64 objHandle = PInvokeCalls.Object_CUSTOM_FindObjectsOfTypeIncludingAssets(
 				TypeInformation.GetTypeIdFromType(type)
-				, out outObjHandle
+				, out errorHandle
 			);
-			if (outObjHandle != 0L)
+			if (errorHandle != 0L)
 			{
-				System.Exception outObj = (System.Exception)GCHandledObjects.GCHandleToObject(outObjHandle);
-				GCHandledObjects.FreeRetainedGCHandledObject(outObjHandle);
-				throw outObj;
+				System.Exception error = (System.Exception)GCHandledObjects.GCHandleToObject(errorHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(errorHandle);
+				throw error;
 			}
 
 			return GCHandledObjects.GCHandleToPinnedArrayObject(objHandle);
@@ -786,16 +785,16 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static System.Object ScriptableObject_CUSTOM_CreateInstanceFromType(System.Type type)
 		{
-			Int64 outObjHandle;
+			Int64 errorHandle;
 			Int64 objHandle = PInvokeCalls.ScriptableObject_CUSTOM_CreateInstanceFromType(
 				TypeInformation.GetTypeIdFromType(type)
-				, out outObjHandle
+				, out errorHandle
 			);
-			if (outObjHandle != 0L)
+			if (errorHandle != 0L)
 			{
-				System.Exception outObj = (System.Exception)GCHandledObjects.GCHandleToObject(outObjHandle);
-				GCHandledObjects.FreeRetainedGCHandledObject(outObjHandle);
-				throw outObj;
+				System.Exception error = (System.Exception)GCHandledObjects.GCHandleToObject(errorHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(errorHandle);
+				throw error;
 			}
 
 			return GCHandledObjects.GCHandleToObject(objHandle);
@@ -805,16 +804,16 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static System.Object GameObject_CUSTOM_CreatePrimitive(Int32 type)
 		{
-			Int64 outObjHandle;
+			Int64 errorHandle;
 			Int64 objHandle = PInvokeCalls.GameObject_CUSTOM_CreatePrimitive(
 				type
-				, out outObjHandle
+				, out errorHandle
 			);
-			if (outObjHandle != 0L)
+			if (errorHandle != 0L)
 			{
-				System.Exception outObj = (System.Exception)GCHandledObjects.GCHandleToObject(outObjHandle);
-				GCHandledObjects.FreeRetainedGCHandledObject(outObjHandle);
-				throw outObj;
+				System.Exception error = (System.Exception)GCHandledObjects.GCHandleToObject(errorHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(errorHandle);
+				throw error;
 			}
 
 			return GCHandledObjects.GCHandleToObject(objHandle);
@@ -825,32 +824,32 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static System.Object CombineInstanceHelper_CUSTOM_GetMesh(Int32 instanceID)
 		{
-			Int64 outObjHandle;
+			Int64 errorHandle;
 			Int64 objHandle = PInvokeCalls.CombineInstanceHelper_CUSTOM_GetMesh(
 				instanceID
-				, out outObjHandle
+				, out errorHandle
 			);
-			if (outObjHandle != 0L)
+			if (errorHandle != 0L)
 			{
-				System.Exception outObj = (System.Exception)GCHandledObjects.GCHandleToObject(outObjHandle);
-				GCHandledObjects.FreeRetainedGCHandledObject(outObjHandle);
-				throw outObj;
+				System.Exception error = (System.Exception)GCHandledObjects.GCHandleToObject(errorHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(errorHandle);
+				throw error;
 			}
 
 			return GCHandledObjects.GCHandleToObject(objHandle);
 		}
 		public static System.Object GraphicsSettings_CUSTOM_GetCustomShader(Int32 type)
 		{
-			Int64 outObjHandle;
+			Int64 errorHandle;
 			Int64 objHandle = PInvokeCalls.GraphicsSettings_CUSTOM_GetCustomShader(
 				type
-				, out outObjHandle
+				, out errorHandle
 			);
-			if (outObjHandle != 0L)
+			if (errorHandle != 0L)
 			{
-				System.Exception outObj = (System.Exception)GCHandledObjects.GCHandleToObject(outObjHandle);
-				GCHandledObjects.FreeRetainedGCHandledObject(outObjHandle);
-				throw outObj;
+				System.Exception error = (System.Exception)GCHandledObjects.GCHandleToObject(errorHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(errorHandle);
+				throw error;
 			}
 
 			return GCHandledObjects.GCHandleToObject(objHandle);
@@ -861,16 +860,16 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static System.Object Resources_CUSTOM_FindObjectsOfTypeAll(System.Type type)
 		{
-			Int64 outObjHandle;
+			Int64 errorHandle;
 			Int64 objHandle = PInvokeCalls.Resources_CUSTOM_FindObjectsOfTypeAll(
 				TypeInformation.GetTypeIdFromType(type)
-				, out outObjHandle
+				, out errorHandle
 			);
-			if (outObjHandle != 0L)
+			if (errorHandle != 0L)
 			{
-				System.Exception outObj = (System.Exception)GCHandledObjects.GCHandleToObject(outObjHandle);
-				GCHandledObjects.FreeRetainedGCHandledObject(outObjHandle);
-				throw outObj;
+				System.Exception error = (System.Exception)GCHandledObjects.GCHandleToObject(errorHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(errorHandle);
+				throw error;
 			}
 
 			return GCHandledObjects.GCHandleToPinnedArrayObject(objHandle);
@@ -881,16 +880,16 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static System.Object Shader_CUSTOM_GetGlobalTextureImpl(Int32 nameID)
 		{
-			Int64 outObjHandle;
+			Int64 errorHandle;
 			Int64 objHandle = PInvokeCalls.Shader_CUSTOM_GetGlobalTextureImpl(
 				nameID
-				, out outObjHandle
+				, out errorHandle
 			);
-			if (outObjHandle != 0L)
+			if (errorHandle != 0L)
 			{
-				System.Exception outObj = (System.Exception)GCHandledObjects.GCHandleToObject(outObjHandle);
-				GCHandledObjects.FreeRetainedGCHandledObject(outObjHandle);
-				throw outObj;
+				System.Exception error = (System.Exception)GCHandledObjects.GCHandleToObject(errorHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(errorHandle);
+				throw error;
 			}
 
 			return GCHandledObjects.GCHandleToObject(objHandle);
@@ -901,48 +900,48 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static System.Object Shader_CUSTOM_GetGlobalFloatArrayImpl(Int32 nameID)
 		{
-			Int64 outObjHandle;
+			Int64 errorHandle;
 			Int64 objHandle = PInvokeCalls.Shader_CUSTOM_GetGlobalFloatArrayImpl(
 				nameID
-				, out outObjHandle
+				, out errorHandle
 			);
-			if (outObjHandle != 0L)
+			if (errorHandle != 0L)
 			{
-				System.Exception outObj = (System.Exception)GCHandledObjects.GCHandleToObject(outObjHandle);
-				GCHandledObjects.FreeRetainedGCHandledObject(outObjHandle);
-				throw outObj;
+				System.Exception error = (System.Exception)GCHandledObjects.GCHandleToObject(errorHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(errorHandle);
+				throw error;
 			}
 
 			return GCHandledObjects.GCHandleToPinnedArrayObject(objHandle);
 		}
 		public static System.Object Shader_CUSTOM_GetGlobalVectorArrayImpl(Int32 nameID)
 		{
-			Int64 outObjHandle;
+			Int64 errorHandle;
 			Int64 objHandle = PInvokeCalls.Shader_CUSTOM_GetGlobalVectorArrayImpl(
 				nameID
-				, out outObjHandle
+				, out errorHandle
 			);
-			if (outObjHandle != 0L)
+			if (errorHandle != 0L)
 			{
-				System.Exception outObj = (System.Exception)GCHandledObjects.GCHandleToObject(outObjHandle);
-				GCHandledObjects.FreeRetainedGCHandledObject(outObjHandle);
-				throw outObj;
+				System.Exception error = (System.Exception)GCHandledObjects.GCHandleToObject(errorHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(errorHandle);
+				throw error;
 			}
 
 			return GCHandledObjects.GCHandleToPinnedArrayObject(objHandle);
 		}
 		public static System.Object Shader_CUSTOM_GetGlobalMatrixArrayImpl(Int32 nameID)
 		{
-			Int64 outObjHandle;
+			Int64 errorHandle;
 			Int64 objHandle = PInvokeCalls.Shader_CUSTOM_GetGlobalMatrixArrayImpl(
 				nameID
-				, out outObjHandle
+				, out errorHandle
 			);
-			if (outObjHandle != 0L)
+			if (errorHandle != 0L)
 			{
-				System.Exception outObj = (System.Exception)GCHandledObjects.GCHandleToObject(outObjHandle);
-				GCHandledObjects.FreeRetainedGCHandledObject(outObjHandle);
-				throw outObj;
+				System.Exception error = (System.Exception)GCHandledObjects.GCHandleToObject(errorHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(errorHandle);
+				throw error;
 			}
 
 			return GCHandledObjects.GCHandleToPinnedArrayObject(objHandle);
@@ -953,16 +952,16 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static System.Object VisibleLight_CUSTOM_GetLightObject(Int32 instanceId)
 		{
-			Int64 outObjHandle;
+			Int64 errorHandle;
 			Int64 objHandle = PInvokeCalls.VisibleLight_CUSTOM_GetLightObject(
 				instanceId
-				, out outObjHandle
+				, out errorHandle
 			);
-			if (outObjHandle != 0L)
+			if (errorHandle != 0L)
 			{
-				System.Exception outObj = (System.Exception)GCHandledObjects.GCHandleToObject(outObjHandle);
-				GCHandledObjects.FreeRetainedGCHandledObject(outObjHandle);
-				throw outObj;
+				System.Exception error = (System.Exception)GCHandledObjects.GCHandleToObject(errorHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(errorHandle);
+				throw error;
 			}
 
 			return GCHandledObjects.GCHandleToObject(objHandle);
@@ -973,32 +972,32 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static System.Object VisibleReflectionProbe_CUSTOM_GetTextureObject(Int32 textureId)
 		{
-			Int64 outObjHandle;
+			Int64 errorHandle;
 			Int64 objHandle = PInvokeCalls.VisibleReflectionProbe_CUSTOM_GetTextureObject(
 				textureId
-				, out outObjHandle
+				, out errorHandle
 			);
-			if (outObjHandle != 0L)
+			if (errorHandle != 0L)
 			{
-				System.Exception outObj = (System.Exception)GCHandledObjects.GCHandleToObject(outObjHandle);
-				GCHandledObjects.FreeRetainedGCHandledObject(outObjHandle);
-				throw outObj;
+				System.Exception error = (System.Exception)GCHandledObjects.GCHandleToObject(errorHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(errorHandle);
+				throw error;
 			}
 
 			return GCHandledObjects.GCHandleToObject(objHandle);
 		}
 		public static System.Object VisibleReflectionProbe_CUSTOM_GetReflectionProbeObject(Int32 instanceId)
 		{
-			Int64 outObjHandle;
+			Int64 errorHandle;
 			Int64 objHandle = PInvokeCalls.VisibleReflectionProbe_CUSTOM_GetReflectionProbeObject(
 				instanceId
-				, out outObjHandle
+				, out errorHandle
 			);
-			if (outObjHandle != 0L)
+			if (errorHandle != 0L)
 			{
-				System.Exception outObj = (System.Exception)GCHandledObjects.GCHandleToObject(outObjHandle);
-				GCHandledObjects.FreeRetainedGCHandledObject(outObjHandle);
-				throw outObj;
+				System.Exception error = (System.Exception)GCHandledObjects.GCHandleToObject(errorHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(errorHandle);
+				throw error;
 			}
 
 			return GCHandledObjects.GCHandleToObject(objHandle);
@@ -1009,16 +1008,16 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static System.Object ParticleCollisionEvent_CUSTOM_InstanceIDToColliderComponent(Int32 instanceID)
 		{
-			Int64 outObjHandle;
+			Int64 errorHandle;
 			Int64 objHandle = PInvokeCalls.ParticleCollisionEvent_CUSTOM_InstanceIDToColliderComponent(
 				instanceID
-				, out outObjHandle
+				, out errorHandle
 			);
-			if (outObjHandle != 0L)
+			if (errorHandle != 0L)
 			{
-				System.Exception outObj = (System.Exception)GCHandledObjects.GCHandleToObject(outObjHandle);
-				GCHandledObjects.FreeRetainedGCHandledObject(outObjHandle);
-				throw outObj;
+				System.Exception error = (System.Exception)GCHandledObjects.GCHandleToObject(errorHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(errorHandle);
+				throw error;
 			}
 
 			return GCHandledObjects.GCHandleToObject(objHandle);
