@@ -16,13 +16,13 @@ namespace UnityEngineProxy
         {
             // Retaining the handle keeps the buffer reachable while native code holds only the
             // long value. Each retain must be matched by the free that follows the call.
-            long _bufferifaceHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(buffer);
+            long _bufferHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(buffer);
             long _out_exceptionHandle = 0;
-            PInvokeCalls.Light_CUSTOM_AddCommandBuffer((self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero), evt, _bufferifaceHandle, shadowPassMask, out _out_exceptionHandle);
+            PInvokeCalls.Light_CUSTOM_AddCommandBuffer((self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero), evt, _bufferHandle, shadowPassMask, out _out_exceptionHandle);
             // The buffer handle is freed before the exception check, so it is released even when
             // native code reports a failure. Moving this below the throw would leak the handle on
             // every failing call.
-            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_bufferifaceHandle);
+            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_bufferHandle);
             // A nonzero handle means native code raised an exception and boxed it as a retained
             // managed object. Zero means success.
             if (_out_exceptionHandle != 0) {
@@ -43,7 +43,7 @@ namespace UnityEngineProxy
         public static System.Object Light_CUSTOM_GetLights(int type, int layer)
         {
             long _out_exceptionHandle = 0;
-            long _udmwifListHandle = PInvokeCalls.Light_CUSTOM_GetLights(type, layer, out _out_exceptionHandle);
+            long _arrayHandle = PInvokeCalls.Light_CUSTOM_GetLights(type, layer, out _out_exceptionHandle);
             if (_out_exceptionHandle != 0) {
                 System.Exception _out_exception = (System.Exception) WinRTBridge.GCHandledObjects.GCHandleToObject(_out_exceptionHandle);
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_out_exceptionHandle);
@@ -51,8 +51,7 @@ namespace UnityEngineProxy
             }
             // The native side returns a handle to an array, not the array itself, and it must be
             // converted through the pinned-array path.
-            System.Object _udmwif = GCHandledObjects.GCHandleToPinnedArrayObject(_udmwifListHandle);
-            return _udmwif;
+            return GCHandledObjects.GCHandleToPinnedArrayObject(_arrayHandle);
         }
 
         /// <summary>
@@ -534,7 +533,7 @@ namespace UnityEngineProxy
                 fixed (char* param_meshName = meshName)
                 {
                     long _out_exceptionHandle = 0;
-                    long _retIfaceTmpHandle = PInvokeCalls.StaticBatchingHelper_CUSTOM_InternalCombineVertices(GCHandledObjects.ArrayToGCHandle(meshes), new IntPtr(param_meshName), out _out_exceptionHandle);
+                    long _resultHandle = PInvokeCalls.StaticBatchingHelper_CUSTOM_InternalCombineVertices(GCHandledObjects.ArrayToGCHandle(meshes), new IntPtr(param_meshName), out _out_exceptionHandle);
                     if (_out_exceptionHandle != 0) {
                         System.Exception _out_exception = (System.Exception) WinRTBridge.GCHandledObjects.GCHandleToObject(_out_exceptionHandle);
                         WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_out_exceptionHandle);
@@ -542,8 +541,7 @@ namespace UnityEngineProxy
                     }
                     // The result is resolved through the plain object path, not the pinned-array
                     // path used for array results elsewhere.
-                    System.Object _retIfaceTmp = GCHandledObjects.GCHandleToObject(_retIfaceTmpHandle);
-                    return _retIfaceTmp;
+                    return GCHandledObjects.GCHandleToObject(_resultHandle);
                 }
             }
         }
@@ -570,14 +568,13 @@ namespace UnityEngineProxy
         public static System.Object Mesh_CUSTOM_GetAllocArrayFromChannelImpl(System.Object self, int channel, int format, int dim)
         {
             long _out_exceptionHandle = 0;
-            long _udmwifListHandle = PInvokeCalls.Mesh_CUSTOM_GetAllocArrayFromChannelImpl((self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero), channel, format, dim, out _out_exceptionHandle);
+            long _arrayHandle = PInvokeCalls.Mesh_CUSTOM_GetAllocArrayFromChannelImpl((self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero), channel, format, dim, out _out_exceptionHandle);
             if (_out_exceptionHandle != 0) {
                 System.Exception _out_exception = (System.Exception) WinRTBridge.GCHandledObjects.GCHandleToObject(_out_exceptionHandle);
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_out_exceptionHandle);
                 throw _out_exception;
             }
-            System.Object _udmwif = GCHandledObjects.GCHandleToPinnedArrayObject(_udmwifListHandle);
-            return _udmwif;
+            return GCHandledObjects.GCHandleToPinnedArrayObject(_arrayHandle);
         }
 
         /// <summary>
@@ -587,27 +584,25 @@ namespace UnityEngineProxy
         public static System.Object CubemapArray_CUSTOM_GetPixels(System.Object self, int face, int arrayElement, int miplevel)
         {
             long _out_exceptionHandle = 0;
-            long _udmwifListHandle = PInvokeCalls.CubemapArray_CUSTOM_GetPixels((self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero), face, arrayElement, miplevel, out _out_exceptionHandle);
+            long _arrayHandle = PInvokeCalls.CubemapArray_CUSTOM_GetPixels((self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero), face, arrayElement, miplevel, out _out_exceptionHandle);
             if (_out_exceptionHandle != 0) {
                 System.Exception _out_exception = (System.Exception) WinRTBridge.GCHandledObjects.GCHandleToObject(_out_exceptionHandle);
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_out_exceptionHandle);
                 throw _out_exception;
             }
-            System.Object _udmwif = GCHandledObjects.GCHandleToPinnedArrayObject(_udmwifListHandle);
-            return _udmwif;
+            return GCHandledObjects.GCHandleToPinnedArrayObject(_arrayHandle);
         }
 
         public static System.Object CubemapArray_CUSTOM_GetPixels32(System.Object self, int face, int arrayElement, int miplevel)
         {
             long _out_exceptionHandle = 0;
-            long _udmwifListHandle = PInvokeCalls.CubemapArray_CUSTOM_GetPixels32((self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero), face, arrayElement, miplevel, out _out_exceptionHandle);
+            long _arrayHandle = PInvokeCalls.CubemapArray_CUSTOM_GetPixels32((self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero), face, arrayElement, miplevel, out _out_exceptionHandle);
             if (_out_exceptionHandle != 0) {
                 System.Exception _out_exception = (System.Exception) WinRTBridge.GCHandledObjects.GCHandleToObject(_out_exceptionHandle);
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_out_exceptionHandle);
                 throw _out_exception;
             }
-            System.Object _udmwif = GCHandledObjects.GCHandleToPinnedArrayObject(_udmwifListHandle);
-            return _udmwif;
+            return GCHandledObjects.GCHandleToPinnedArrayObject(_arrayHandle);
         }
 
         /// <summary>
