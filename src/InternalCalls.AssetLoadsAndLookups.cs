@@ -35,8 +35,7 @@ namespace UnityEngineProxy
                 }
                 // A zero-failure call gives a handle to a single object. GCHandleToObject turns it
                 // back into the managed instance that callers expect as the result.
-                var obj = WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
-                return obj;
+                return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
             }
         }
         
@@ -51,8 +50,7 @@ namespace UnityEngineProxy
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retainedHandle);
                 throw exception;
             }
-            var obj = WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
-            return obj;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
         }
         
         public static object AssetBundle_CUSTOM_LoadFromMemory(object binary, uint crc)
@@ -66,8 +64,7 @@ namespace UnityEngineProxy
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retainedHandle);
                 throw exception;
             }
-            var obj = WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
-            return obj;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
         }
         
         public unsafe static object AssetBundle_CUSTOM_Load(object self, string name, Type type)
@@ -85,8 +82,7 @@ namespace UnityEngineProxy
                     WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retainedHandle);
                     throw exception;
                 }
-                var obj = WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
-                return obj;
+                return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
             }
         }
         
@@ -101,8 +97,7 @@ namespace UnityEngineProxy
                     WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retainedHandle);
                     throw exception;
                 }
-                var obj = WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
-                return obj;
+                return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
             }
         }
         
@@ -117,8 +112,7 @@ namespace UnityEngineProxy
                     WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retainedHandle);
                     throw exception;
                 }
-                var obj = WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
-                return obj;
+                return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
             }
         }
         
@@ -133,8 +127,7 @@ namespace UnityEngineProxy
                     WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retainedHandle);
                     throw exception;
                 }
-                var obj = WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
-                return obj;
+                return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
             }
         }
         
@@ -152,8 +145,7 @@ namespace UnityEngineProxy
                 // This result is an array of assets, so it uses GCHandleToPinnedArrayObject
                 // instead of GCHandleToObject. Converting an array handle with the single-object
                 // call would give the wrong kind of result.
-                var obj = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValue);
-                return obj;
+                return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValue);
             }
         }
         
@@ -170,8 +162,7 @@ namespace UnityEngineProxy
                 }
                 // The async form hands back a single request object, not an array. That is why it
                 // uses GCHandleToObject, unlike the synchronous sub-asset load above.
-                var obj = WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
-                return obj;
+                return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
             }
         }
         
@@ -186,8 +177,7 @@ namespace UnityEngineProxy
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retainedHandle);
                 throw exception;
             }
-            var obj = WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
-            return obj;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
         }
         
         public static object AssetBundle_CUSTOM_LoadAll(object self, Type type)
@@ -201,8 +191,7 @@ namespace UnityEngineProxy
             }
             // LoadAll yields an array of objects, so the handle is converted with the pinned-array
             // call.
-            var obj = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValue);
-            return obj;
+            return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValue);
         }
         
         public static object Camera_CUSTOM_GetCommandBuffers(object self, int evt)
@@ -217,8 +206,7 @@ namespace UnityEngineProxy
                 throw exception;
             }
             // The command buffers come back as an array handle.
-            var obj = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValue);
-            return obj;
+            return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValue);
         }
         
         public static object GameObject_CUSTOM_GetComponent(object self, Type type)
@@ -233,8 +221,7 @@ namespace UnityEngineProxy
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retainedHandle);
                 throw exception;
             }
-            var obj = WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
-            return obj;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
         }
         
         public static object GameObject_CUSTOM_GetComponentInParent(object self, Type type)
@@ -246,8 +233,7 @@ namespace UnityEngineProxy
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retainedHandle);
                 throw exception;
             }
-            var obj = WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
-            return obj;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
         }
         
         public static object GameObject_CUSTOM_Internal_AddComponentWithType(object self, Type componentType)
@@ -261,8 +247,7 @@ namespace UnityEngineProxy
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retainedHandle);
                 throw exception;
             }
-            var obj = WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
-            return obj;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
         }
         
         public static object Light_CUSTOM_GetCommandBuffers(object self, int evt)
@@ -275,8 +260,7 @@ namespace UnityEngineProxy
                 throw exception;
             }
             // Like the Camera version, Light returns its command buffers as an array.
-            var obj = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValue);
-            return obj;
+            return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValue);
         }
         
         public static object Mesh_CUSTOM_GetTrianglesImpl(object self, int submesh)
@@ -291,8 +275,7 @@ namespace UnityEngineProxy
                 throw exception;
             }
             // Triangles come back as an array handle.
-            var obj = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValue);
-            return obj;
+            return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValue);
         }
         
         public static object Mesh_CUSTOM_GetIndicesImpl(object self, int submesh)
@@ -305,8 +288,7 @@ namespace UnityEngineProxy
                 throw exception;
             }
             // Indices come back as an array handle, in the same shape as triangles.
-            var obj = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValue);
-            return obj;
+            return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValue);
         }
         
         public unsafe static object Resources_CUSTOM_Load(string path, Type systemTypeInstance)
@@ -321,8 +303,7 @@ namespace UnityEngineProxy
                     WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retainedHandle);
                     throw exception;
                 }
-                var obj = WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
-                return obj;
+                return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
             }
         }
         
@@ -337,8 +318,7 @@ namespace UnityEngineProxy
                     WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retainedHandle);
                     throw exception;
                 }
-                var obj = WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
-                return obj;
+                return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
             }
         }
         
@@ -355,8 +335,7 @@ namespace UnityEngineProxy
                 }
                 // Resources.LoadAll returns an array, so the handle is converted with the
                 // pinned-array call.
-                var obj = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValue);
-                return obj;
+                return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValue);
             }
         }
         
@@ -370,8 +349,7 @@ namespace UnityEngineProxy
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retainedHandle);
                 throw exception;
             }
-            var obj = WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
-            return obj;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
         }
         
         public static object Material_CUSTOM_GetFloatArrayImpl(object self, int nameID)
@@ -385,8 +363,7 @@ namespace UnityEngineProxy
             }
             // The float, vector, matrix and color array getters below all return arrays, and each
             // converts with the pinned-array call.
-            var obj = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValue);
-            return obj;
+            return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValue);
         }
         
         public static object Material_CUSTOM_GetVectorArrayImpl(object self, int nameID)
@@ -398,8 +375,7 @@ namespace UnityEngineProxy
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retainedHandle);
                 throw exception;
             }
-            var obj = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValue);
-            return obj;
+            return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValue);
         }
         
         public static object Material_CUSTOM_GetMatrixArrayImpl(object self, int nameID)
@@ -411,8 +387,7 @@ namespace UnityEngineProxy
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retainedHandle);
                 throw exception;
             }
-            var obj = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValue);
-            return obj;
+            return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValue);
         }
         
         public static object Material_CUSTOM_GetColorArrayImpl(object self, int nameID)
@@ -424,8 +399,7 @@ namespace UnityEngineProxy
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retainedHandle);
                 throw exception;
             }
-            var obj = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValue);
-            return obj;
+            return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValue);
         }
         
         public static object Texture2D_CUSTOM_GetPixels32(object self, int miplevel)
@@ -438,8 +412,7 @@ namespace UnityEngineProxy
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retainedHandle);
                 throw exception;
             }
-            var obj = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValue);
-            return obj;
+            return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValue);
         }
         
         public static object Texture2D_CUSTOM_EncodeToJPG(object self, int quality)
@@ -452,8 +425,7 @@ namespace UnityEngineProxy
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retainedHandle);
                 throw exception;
             }
-            var obj = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValue);
-            return obj;
+            return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValue);
         }
         
         public static object Texture2D_CUSTOM_EncodeToEXR(object self, int flags)
@@ -466,8 +438,7 @@ namespace UnityEngineProxy
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retainedHandle);
                 throw exception;
             }
-            var obj = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValue);
-            return obj;
+            return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValue);
         }
         
         public static object Texture3D_CUSTOM_GetPixels(object self, int miplevel)
@@ -479,8 +450,7 @@ namespace UnityEngineProxy
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retainedHandle);
                 throw exception;
             }
-            var obj = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValue);
-            return obj;
+            return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValue);
         }
         
         public static object Texture3D_CUSTOM_GetPixels32(object self, int miplevel)
@@ -492,8 +462,7 @@ namespace UnityEngineProxy
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retainedHandle);
                 throw exception;
             }
-            var obj = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValue);
-            return obj;
+            return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValue);
         }
         
         public static object Transform_CUSTOM_GetChild(object self, int index)
@@ -507,8 +476,7 @@ namespace UnityEngineProxy
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retainedHandle);
                 throw exception;
             }
-            var obj = WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
-            return obj;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
         }
         
         public static object ParticleSystem_CUSTOM_GetCustomParticleDataInternalWinRT(object self, int streamIndex)
@@ -521,8 +489,7 @@ namespace UnityEngineProxy
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retainedHandle);
                 throw exception;
             }
-            var obj = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValue);
-            return obj;
+            return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValue);
         }
         
         public static object ParticleSystem_CollisionModule_CUSTOM_GetPlane(object system, int index)
@@ -536,8 +503,7 @@ namespace UnityEngineProxy
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retainedHandle);
                 throw exception;
             }
-            var obj = WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
-            return obj;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
         }
         
         public static object ParticleSystem_TriggerModule_CUSTOM_GetCollider(object system, int index)
@@ -549,8 +515,7 @@ namespace UnityEngineProxy
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retainedHandle);
                 throw exception;
             }
-            var obj = WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
-            return obj;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
         }
         
         public static object ParticleSystem_SubEmittersModule_CUSTOM_GetBirth(object system, int index)
@@ -562,8 +527,7 @@ namespace UnityEngineProxy
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retainedHandle);
                 throw exception;
             }
-            var obj = WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
-            return obj;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
         }
         
         public static object ParticleSystem_SubEmittersModule_CUSTOM_GetCollision(object system, int index)
@@ -575,8 +539,7 @@ namespace UnityEngineProxy
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retainedHandle);
                 throw exception;
             }
-            var obj = WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
-            return obj;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
         }
         
         public static object ParticleSystem_SubEmittersModule_CUSTOM_GetDeath(object system, int index)
@@ -588,8 +551,7 @@ namespace UnityEngineProxy
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retainedHandle);
                 throw exception;
             }
-            var obj = WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
-            return obj;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
         }
         
         public static object ParticleSystem_SubEmittersModule_CUSTOM_GetSubEmitterSystem(object system, int index)
@@ -601,8 +563,7 @@ namespace UnityEngineProxy
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retainedHandle);
                 throw exception;
             }
-            var obj = WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
-            return obj;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
         }
         
         public static object ParticleSystemExtensionsImpl_CUSTOM_GetTriggerParticlesInternalWinRT(object ps, int type)
@@ -617,8 +578,7 @@ namespace UnityEngineProxy
                 throw exception;
             }
             // The trigger particles come back as an array handle.
-            var obj = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValue);
-            return obj;
+            return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValue);
         }
         
         public static object PolygonCollider2D_CUSTOM_GetPath(object self, int index)
@@ -631,8 +591,7 @@ namespace UnityEngineProxy
                 throw exception;
             }
             // Each polygon path comes back as an array of points.
-            var obj = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValue);
-            return obj;
+            return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValue);
         }
         
         public static object OffMeshLinkData_CUSTOM_GetOffMeshLinkInternal(IntPtr self, int instanceID)
@@ -646,8 +605,7 @@ namespace UnityEngineProxy
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retainedHandle);
                 throw exception;
             }
-            var obj = WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
-            return obj;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
         }
         
         public static object NavMeshBuildSource_CUSTOM_InternalGetComponent(IntPtr self, int instanceID)
@@ -661,8 +619,7 @@ namespace UnityEngineProxy
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retainedHandle);
                 throw exception;
             }
-            var obj = WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
-            return obj;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
         }
         
         public static object NavMeshBuildSource_CUSTOM_InternalGetObject(IntPtr self, int instanceID)
@@ -676,8 +633,7 @@ namespace UnityEngineProxy
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retainedHandle);
                 throw exception;
             }
-            var obj = WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
-            return obj;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
         }
     }
 }

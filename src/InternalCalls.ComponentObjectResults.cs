@@ -36,8 +36,7 @@ namespace UnityEngineProxy
             // Array results come back as a handle that goes through the pinned-array conversion
             // rather than GCHandleToObject. Every method in this class that returns an engine
             // array follows this path, and single-object results must not.
-            var ret_ = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(ret);
-            return ret_;
+            return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(ret);
         }
 
         /// <summary>
@@ -54,8 +53,7 @@ namespace UnityEngineProxy
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
                 throw ex;
             }
-            var ret_ = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(ret);
-            return ret_;
+            return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(ret);
         }
 
         /// <summary>
@@ -72,8 +70,7 @@ namespace UnityEngineProxy
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
                 throw ex;
             }
-            var ret_ = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(ret);
-            return ret_;
+            return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(ret);
         }
 
         /// <summary>
@@ -90,8 +87,7 @@ namespace UnityEngineProxy
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
                 throw ex;
             }
-            var ret_ = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(ret);
-            return ret_;
+            return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(ret);
         }
 
         /// <summary>
@@ -108,8 +104,7 @@ namespace UnityEngineProxy
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
                 throw ex;
             }
-            var ret_ = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(ret);
-            return ret_;
+            return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(ret);
         }
 
         /// <summary>
@@ -126,8 +121,7 @@ namespace UnityEngineProxy
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
                 throw ex;
             }
-            var ret_ = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(ret);
-            return ret_;
+            return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(ret);
         }
 
         /// <summary>
@@ -144,8 +138,7 @@ namespace UnityEngineProxy
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
                 throw ex;
             }
-            var ret_ = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(ret);
-            return ret_;
+            return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(ret);
         }
 
         /// <summary>
@@ -162,8 +155,7 @@ namespace UnityEngineProxy
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
                 throw ex;
             }
-            var ret_ = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(ret);
-            return ret_;
+            return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(ret);
         }
     }
 
@@ -189,8 +181,7 @@ namespace UnityEngineProxy
             }
             // A single engine object comes back as a GC handle and is converted with
             // GCHandleToObject. The caller receives it typed as System.Object and must cast it.
-            var ret_ = WinRTBridge.GCHandledObjects.GCHandleToObject(ret);
-            return ret_;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject(ret);
         }
     }
 
@@ -211,8 +202,7 @@ namespace UnityEngineProxy
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
                 throw ex;
             }
-            var ret_ = WinRTBridge.GCHandledObjects.GCHandleToObject(ret);
-            return ret_;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject(ret);
         }
 
         /// <summary>
@@ -229,8 +219,7 @@ namespace UnityEngineProxy
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
                 throw ex;
             }
-            var ret_ = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(ret);
-            return ret_;
+            return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(ret);
         }
 
         /// <summary>
@@ -246,8 +235,7 @@ namespace UnityEngineProxy
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
                 throw ex;
             }
-            var ret_ = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(ret);
-            return ret_;
+            return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(ret);
         }
     }
 
@@ -268,8 +256,7 @@ namespace UnityEngineProxy
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
                 throw ex;
             }
-            var ret_ = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(ret);
-            return ret_;
+            return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(ret);
         }
 
         /// <summary>
@@ -286,8 +273,7 @@ namespace UnityEngineProxy
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
                 throw ex;
             }
-            var ret_ = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(ret);
-            return ret_;
+            return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(ret);
         }
     }
 
@@ -317,8 +303,7 @@ namespace UnityEngineProxy
                 }
                 // The conversion and return stay inside the fixed block, so the string remains
                 // pinned until the native call and its result handling are done.
-                var ret_ = WinRTBridge.GCHandledObjects.GCHandleToObject(ret);
-                return ret_;
+                return WinRTBridge.GCHandledObjects.GCHandleToObject(ret);
             }
         }
     }
@@ -340,8 +325,7 @@ namespace UnityEngineProxy
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
                 throw ex;
             }
-            var ret_ = WinRTBridge.GCHandledObjects.GCHandleToObject(ret);
-            return ret_;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject(ret);
         }
 
         /// <summary>
@@ -357,8 +341,7 @@ namespace UnityEngineProxy
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
                 throw ex;
             }
-            var ret_ = WinRTBridge.GCHandledObjects.GCHandleToObject(ret);
-            return ret_;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject(ret);
         }
     }
 
@@ -378,8 +361,7 @@ namespace UnityEngineProxy
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
                 throw ex;
             }
-            var ret_ = WinRTBridge.GCHandledObjects.GCHandleToObject(ret);
-            return ret_;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject(ret);
         }
 
         /// <summary>
@@ -396,8 +378,7 @@ namespace UnityEngineProxy
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
                 throw ex;
             }
-            var ret_ = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(ret);
-            return ret_;
+            return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(ret);
         }
 
         /// <summary>
@@ -413,8 +394,7 @@ namespace UnityEngineProxy
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
                 throw ex;
             }
-            var ret_ = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(ret);
-            return ret_;
+            return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(ret);
         }
 
         /// <summary>
@@ -430,8 +410,7 @@ namespace UnityEngineProxy
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
                 throw ex;
             }
-            var ret_ = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(ret);
-            return ret_;
+            return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(ret);
         }
     }
 
@@ -452,8 +431,7 @@ namespace UnityEngineProxy
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
                 throw ex;
             }
-            var ret_ = WinRTBridge.GCHandledObjects.GCHandleToObject(ret);
-            return ret_;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject(ret);
         }
 
         /// <summary>
@@ -470,8 +448,7 @@ namespace UnityEngineProxy
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
                 throw ex;
             }
-            var ret_ = WinRTBridge.GCHandledObjects.GCHandleToObject(ret);
-            return ret_;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject(ret);
         }
 
         /// <summary>
@@ -487,8 +464,7 @@ namespace UnityEngineProxy
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
                 throw ex;
             }
-            var ret_ = WinRTBridge.GCHandledObjects.GCHandleToObject(ret);
-            return ret_;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject(ret);
         }
 
         /// <summary>
@@ -505,8 +481,7 @@ namespace UnityEngineProxy
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
                 throw ex;
             }
-            var ret_ = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(ret);
-            return ret_;
+            return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(ret);
         }
 
         /// <summary>
@@ -522,8 +497,7 @@ namespace UnityEngineProxy
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
                 throw ex;
             }
-            var ret_ = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(ret);
-            return ret_;
+            return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(ret);
         }
 
         /// <summary>
@@ -539,8 +513,7 @@ namespace UnityEngineProxy
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
                 throw ex;
             }
-            var ret_ = WinRTBridge.GCHandledObjects.GCHandleToObject(ret);
-            return ret_;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject(ret);
         }
 
         /// <summary>
@@ -556,8 +529,7 @@ namespace UnityEngineProxy
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
                 throw ex;
             }
-            var ret_ = WinRTBridge.GCHandledObjects.GCHandleToObject(ret);
-            return ret_;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject(ret);
         }
     }
 
@@ -577,8 +549,7 @@ namespace UnityEngineProxy
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
                 throw ex;
             }
-            var ret_ = WinRTBridge.GCHandledObjects.GCHandleToObject(ret);
-            return ret_;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject(ret);
         }
     }
 
@@ -598,8 +569,7 @@ namespace UnityEngineProxy
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
                 throw ex;
             }
-            var ret_ = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(ret);
-            return ret_;
+            return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(ret);
         }
 
         /// <summary>
@@ -616,8 +586,7 @@ namespace UnityEngineProxy
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
                 throw ex;
             }
-            var ret_ = WinRTBridge.GCHandledObjects.GCHandleToObject(ret);
-            return ret_;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject(ret);
         }
 
         /// <summary>
@@ -633,8 +602,7 @@ namespace UnityEngineProxy
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
                 throw ex;
             }
-            var ret_ = WinRTBridge.GCHandledObjects.GCHandleToObject(ret);
-            return ret_;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject(ret);
         }
 
         /// <summary>
@@ -650,8 +618,7 @@ namespace UnityEngineProxy
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
                 throw ex;
             }
-            var ret_ = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(ret);
-            return ret_;
+            return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(ret);
         }
 
         /// <summary>
@@ -667,8 +634,7 @@ namespace UnityEngineProxy
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
                 throw ex;
             }
-            var ret_ = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(ret);
-            return ret_;
+            return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(ret);
         }
 
         /// <summary>
@@ -684,8 +650,7 @@ namespace UnityEngineProxy
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
                 throw ex;
             }
-            var ret_ = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(ret);
-            return ret_;
+            return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(ret);
         }
     }
 
@@ -705,8 +670,7 @@ namespace UnityEngineProxy
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
                 throw ex;
             }
-            var ret_ = WinRTBridge.GCHandledObjects.GCHandleToObject(ret);
-            return ret_;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject(ret);
         }
 
         /// <summary>
@@ -728,8 +692,7 @@ namespace UnityEngineProxy
                     throw ex;
                 }
                 // The single result is converted while the tag is still pinned.
-                var ret_ = WinRTBridge.GCHandledObjects.GCHandleToObject(ret);
-                return ret_;
+                return WinRTBridge.GCHandledObjects.GCHandleToObject(ret);
             }
         }
 
@@ -751,8 +714,7 @@ namespace UnityEngineProxy
                 }
                 // An array result must use the pinned-array conversion, even though the input was
                 // a pinned string.
-                var ret_ = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(ret);
-                return ret_;
+                return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(ret);
             }
         }
 
@@ -773,8 +735,7 @@ namespace UnityEngineProxy
                     WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
                     throw ex;
                 }
-                var ret_ = WinRTBridge.GCHandledObjects.GCHandleToObject(ret);
-                return ret_;
+                return WinRTBridge.GCHandledObjects.GCHandleToObject(ret);
             }
         }
     }
@@ -796,8 +757,7 @@ namespace UnityEngineProxy
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
                 throw ex;
             }
-            var ret_ = WinRTBridge.GCHandledObjects.GCHandleToObject(ret);
-            return ret_;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject(ret);
         }
 
         /// <summary>
@@ -813,8 +773,7 @@ namespace UnityEngineProxy
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
                 throw ex;
             }
-            var ret_ = WinRTBridge.GCHandledObjects.GCHandleToObject(ret);
-            return ret_;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject(ret);
         }
     }
 
@@ -834,8 +793,7 @@ namespace UnityEngineProxy
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
                 throw ex;
             }
-            var ret_ = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(ret);
-            return ret_;
+            return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(ret);
         }
 
         /// <summary>
@@ -851,8 +809,7 @@ namespace UnityEngineProxy
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
                 throw ex;
             }
-            var ret_ = WinRTBridge.GCHandledObjects.GCHandleToObject(ret);
-            return ret_;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject(ret);
         }
 
         /// <summary>
@@ -869,8 +826,7 @@ namespace UnityEngineProxy
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
                 throw ex;
             }
-            var ret_ = WinRTBridge.GCHandledObjects.GCHandleToObject(ret);
-            return ret_;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject(ret);
         }
     }
 
@@ -890,8 +846,7 @@ namespace UnityEngineProxy
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
                 throw ex;
             }
-            var ret_ = WinRTBridge.GCHandledObjects.GCHandleToObject(ret);
-            return ret_;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject(ret);
         }
     }
 
@@ -911,8 +866,7 @@ namespace UnityEngineProxy
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
                 throw ex;
             }
-            var ret_ = WinRTBridge.GCHandledObjects.GCHandleToObject(ret);
-            return ret_;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject(ret);
         }
     }
 
@@ -932,8 +886,7 @@ namespace UnityEngineProxy
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
                 throw ex;
             }
-            var ret_ = WinRTBridge.GCHandledObjects.GCHandleToObject(ret);
-            return ret_;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject(ret);
         }
     }
 
@@ -953,8 +906,7 @@ namespace UnityEngineProxy
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
                 throw ex;
             }
-            var ret_ = WinRTBridge.GCHandledObjects.GCHandleToObject(ret);
-            return ret_;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject(ret);
         }
     }
 }

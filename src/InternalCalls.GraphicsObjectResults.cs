@@ -34,8 +34,7 @@ namespace UnityEngineProxy
 			}
 
 			// A single object result, so the plain handle conversion applies.
-			var returnValue = WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueHandle);
-			return returnValue;
+			return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueHandle);
 		}
 
 		public static object @LineRenderer_Get_Custom_PropWidthCurve(object @self)
@@ -50,8 +49,7 @@ namespace UnityEngineProxy
 				throw returnValueExceptionChecked;
 			}
 
-			var returnValue = WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueHandle);
-			return returnValue;
+			return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueHandle);
 		}
 
 		public static object @LineRenderer_Get_Custom_PropColorGradient(object @self)
@@ -65,8 +63,7 @@ namespace UnityEngineProxy
 				throw returnValueExceptionChecked;
 			}
 
-			var returnValue = WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueHandle);
-			return returnValue;
+			return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueHandle);
 		}
 
 		public static object @LightProbes_Get_Custom_PropPositions(object @self)
@@ -84,8 +81,7 @@ namespace UnityEngineProxy
 			// Array-valued results in this file always go through GCHandleToPinnedArrayObject,
 			// while single objects use GCHandleToObject. A new array-returning wrapper should
 			// follow the same split.
-			var returnValue = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueHandle);
-			return returnValue;
+			return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueHandle);
 		}
 
 		public static object @LightProbes_Get_Custom_PropBakedProbes(object @self)
@@ -100,8 +96,7 @@ namespace UnityEngineProxy
 			}
 
 			// Baked probes are an array result and use the pinned-array conversion.
-			var returnValue = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueHandle);
-			return returnValue;
+			return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueHandle);
 		}
 
 		public static object @MeshRenderer_Get_Custom_PropAdditionalVertexStreams(object @self)
@@ -117,8 +112,7 @@ namespace UnityEngineProxy
 				throw returnValueExceptionChecked;
 			}
 
-			var returnValue = WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueHandle);
-			return returnValue;
+			return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueHandle);
 		}
 
 		public static object @GUITexture_Get_Custom_PropTexture(object @self)
@@ -133,8 +127,7 @@ namespace UnityEngineProxy
 				throw returnValueExceptionChecked;
 			}
 
-			var returnValue = WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueHandle);
-			return returnValue;
+			return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueHandle);
 		}
 
 		public static object @GUITexture_Get_Custom_PropBorder(object @self)
@@ -150,8 +143,7 @@ namespace UnityEngineProxy
 				throw returnValueExceptionChecked;
 			}
 
-			var returnValue = WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueHandle);
-			return returnValue;
+			return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueHandle);
 		}
 
 		public static object @Light_Get_Custom_PropCookie(object @self)
@@ -166,8 +158,7 @@ namespace UnityEngineProxy
 				throw returnValueExceptionChecked;
 			}
 
-			var returnValue = WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueHandle);
-			return returnValue;
+			return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueHandle);
 		}
 
 		public static object @Light_Get_Custom_PropFlare(object @self)
@@ -182,8 +173,7 @@ namespace UnityEngineProxy
 				throw returnValueExceptionChecked;
 			}
 
-			var returnValue = WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueHandle);
-			return returnValue;
+			return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueHandle);
 		}
 
 		public static object @LightProbeGroup_Get_Custom_PropProbePositions(object @self)
@@ -198,8 +188,7 @@ namespace UnityEngineProxy
 				throw returnValueExceptionChecked;
 			}
 
-			var returnValue = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueHandle);
-			return returnValue;
+			return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueHandle);
 		}
 
 		public static object @LODGroup_CUSTOM_GetLODs(object @self)
@@ -214,8 +203,7 @@ namespace UnityEngineProxy
 			}
 
 			// The LOD list is an array result and uses the pinned-array conversion.
-			var returnValue = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueHandle);
-			return returnValue;
+			return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueHandle);
 		}
 
 		public static object @Mesh_Get_Custom_PropBoneWeights(object @self)
@@ -230,8 +218,7 @@ namespace UnityEngineProxy
 			}
 
 			// Bone weights are an array result and use the pinned-array conversion.
-			var returnValue = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueHandle);
-			return returnValue;
+			return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueHandle);
 		}
 
 		public static object @Mesh_Get_Custom_PropBindposes(object @self)
@@ -246,8 +233,7 @@ namespace UnityEngineProxy
 			}
 
 			// Bind poses are an array result and use the pinned-array conversion.
-			var returnValue = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueHandle);
-			return returnValue;
+			return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueHandle);
 		}
 
 		public static object @ReflectionProbe_Get_Custom_PropBakedTexture(object @self)
@@ -262,8 +248,7 @@ namespace UnityEngineProxy
 				throw returnValueExceptionChecked;
 			}
 
-			var returnValue = WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueHandle);
-			return returnValue;
+			return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueHandle);
 		}
 
 		public static object @ReflectionProbe_Get_Custom_PropCustomBakedTexture(object @self)
@@ -277,8 +262,7 @@ namespace UnityEngineProxy
 				throw returnValueExceptionChecked;
 			}
 
-			var returnValue = WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueHandle);
-			return returnValue;
+			return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueHandle);
 		}
 
 		public static object @ReflectionProbe_Get_Custom_PropTexture(object @self)
@@ -292,8 +276,7 @@ namespace UnityEngineProxy
 				throw returnValueExceptionChecked;
 			}
 
-			var returnValue = WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueHandle);
-			return returnValue;
+			return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueHandle);
 		}
 
 		public static unsafe object @Shader_CUSTOM_Find(string @name)
@@ -314,8 +297,7 @@ namespace UnityEngineProxy
 					throw returnValueExceptionChecked;
 				}
 
-				var returnValue = WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueHandle);
-				return returnValue;
+				return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueHandle);
 			}
 		}
 
@@ -334,8 +316,7 @@ namespace UnityEngineProxy
 					throw returnValueExceptionChecked;
 				}
 
-				var returnValue = WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueHandle);
-				return returnValue;
+				return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueHandle);
 			}
 		}
 
@@ -351,8 +332,7 @@ namespace UnityEngineProxy
 				throw returnValueExceptionChecked;
 			}
 
-			var returnValue = WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueHandle);
-			return returnValue;
+			return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueHandle);
 		}
 
 		public static object @Material_Get_Custom_PropShaderKeywords(object @self)
@@ -367,8 +347,7 @@ namespace UnityEngineProxy
 			}
 
 			// The keyword list is an array result and uses the pinned-array conversion.
-			var returnValue = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueHandle);
-			return returnValue;
+			return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueHandle);
 		}
 
 		public static object @Sprite_Get_Custom_PropTexture(object @self)
@@ -383,8 +362,7 @@ namespace UnityEngineProxy
 				throw returnValueExceptionChecked;
 			}
 
-			var returnValue = WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueHandle);
-			return returnValue;
+			return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueHandle);
 		}
 
 		public static object @Sprite_Get_Custom_PropAssociatedAlphaSplitTexture(object @self)
@@ -400,8 +378,7 @@ namespace UnityEngineProxy
 				throw returnValueExceptionChecked;
 			}
 
-			var returnValue = WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueHandle);
-			return returnValue;
+			return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueHandle);
 		}
 
 		public static object @Sprite_Get_Custom_PropVertices(object @self)
@@ -416,8 +393,7 @@ namespace UnityEngineProxy
 			}
 
 			// Vertices are an array result and use the pinned-array conversion.
-			var returnValue = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueHandle);
-			return returnValue;
+			return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueHandle);
 		}
 
 		public static object @Sprite_Get_Custom_PropTriangles(object @self)
@@ -432,8 +408,7 @@ namespace UnityEngineProxy
 			}
 
 			// Triangle indices are an array result and use the pinned-array conversion.
-			var returnValue = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueHandle);
-			return returnValue;
+			return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueHandle);
 		}
 
 		public static object @Sprite_Get_Custom_PropUv(object @self)
@@ -448,8 +423,7 @@ namespace UnityEngineProxy
 			}
 
 			// UVs are an array result and use the pinned-array conversion.
-			var returnValue = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueHandle);
-			return returnValue;
+			return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueHandle);
 		}
 
 		public static object @SpriteRenderer_CUSTOM_GetSprite_INTERNAL(object @self)
@@ -464,8 +438,7 @@ namespace UnityEngineProxy
 				throw returnValueExceptionChecked;
 			}
 
-			var returnValue = WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueHandle);
-			return returnValue;
+			return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueHandle);
 		}
 
 		public static object @ProceduralMaterial_CUSTOM_GetProceduralPropertyDescriptions(object @self)
@@ -480,8 +453,7 @@ namespace UnityEngineProxy
 			}
 
 			// Property descriptions are an array result and use the pinned-array conversion.
-			var returnValue = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueHandle);
-			return returnValue;
+			return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueHandle);
 		}
 
 		public static object @ProceduralMaterial_CUSTOM_GetGeneratedTextures(object @self)
@@ -496,8 +468,7 @@ namespace UnityEngineProxy
 			}
 
 			// Generated textures are an array result and use the pinned-array conversion.
-			var returnValue = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueHandle);
-			return returnValue;
+			return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueHandle);
 		}
 
 		public static object @ProceduralTexture_CUSTOM_GetProceduralMaterial(object @self)
@@ -512,8 +483,7 @@ namespace UnityEngineProxy
 				throw returnValueExceptionChecked;
 			}
 
-			var returnValue = WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueHandle);
-			return returnValue;
+			return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueHandle);
 		}
 
 		public static object @TextAsset_Get_Custom_PropBytes(object @self)
@@ -528,8 +498,7 @@ namespace UnityEngineProxy
 			}
 
 			// The asset bytes are an array result and use the pinned-array conversion.
-			var returnValue = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueHandle);
-			return returnValue;
+			return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueHandle);
 		}
 
 		public static object @Texture2D_CUSTOM_GetRawTextureData(object @self)
@@ -544,8 +513,7 @@ namespace UnityEngineProxy
 			}
 
 			// The raw texture data is an array result and uses the pinned-array conversion.
-			var returnValue = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueHandle);
-			return returnValue;
+			return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueHandle);
 		}
 
 		public static object @Texture2D_CUSTOM_EncodeToPNG(object @self)
@@ -560,8 +528,7 @@ namespace UnityEngineProxy
 			}
 
 			// The encoded image bytes are an array result and use the pinned-array conversion.
-			var returnValue = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueHandle);
-			return returnValue;
+			return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueHandle);
 		}
 
 		public static object @PlayableHandle_CUSTOM_INTERNAL_CALL_GetScriptInstance(System.IntPtr @playable)
@@ -577,8 +544,7 @@ namespace UnityEngineProxy
 				throw returnValueExceptionChecked;
 			}
 
-			var returnValue = WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueHandle);
-			return returnValue;
+			return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueHandle);
 		}
 
 		public static object @PlayableOutput_CUSTOM_GetInternalReferenceObject(System.IntPtr @output)
@@ -594,8 +560,7 @@ namespace UnityEngineProxy
 				throw returnValueExceptionChecked;
 			}
 
-			var returnValue = WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueHandle);
-			return returnValue;
+			return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueHandle);
 		}
 
 		public static object @PlayableOutput_CUSTOM_GetInternalUserData(System.IntPtr @output)
@@ -611,8 +576,7 @@ namespace UnityEngineProxy
 				throw returnValueExceptionChecked;
 			}
 
-			var returnValue = WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueHandle);
-			return returnValue;
+			return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueHandle);
 		}
 
 		public static object @SceneManager_CUSTOM_INTERNAL_CALL_UnloadSceneAsyncInternal(System.IntPtr @scene)
@@ -628,8 +592,7 @@ namespace UnityEngineProxy
 				throw returnValueExceptionChecked;
 			}
 
-			var returnValue = WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueHandle);
-			return returnValue;
+			return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueHandle);
 		}
 
 		public static unsafe object @File_CUSTOM_ReadAllBytes(string @path)
@@ -648,9 +611,8 @@ namespace UnityEngineProxy
 					throw returnValueExceptionChecked;
 				}
 
-				var returnValue = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueHandle);
 				// File contents are an array, so the pinned-array conversion is used here.
-				return returnValue;
+				return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueHandle);
 			}
 		}
 
@@ -669,8 +631,7 @@ namespace UnityEngineProxy
 					throw returnValueExceptionChecked;
 				}
 
-				var returnValue = WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueHandle);
-				return returnValue;
+				return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueHandle);
 			}
 		}
 
@@ -690,8 +651,7 @@ namespace UnityEngineProxy
 					throw returnValueExceptionChecked;
 				}
 
-				var returnValue = WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueHandle);
-				return returnValue;
+				return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueHandle);
 			}
 		}
 
@@ -708,8 +668,7 @@ namespace UnityEngineProxy
 				throw returnValueExceptionChecked;
 			}
 
-			var returnValue = WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueHandle);
-			return returnValue;
+			return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueHandle);
 		}
 
 		public static object @Transform_Get_Custom_PropRoot(object @self)
@@ -724,8 +683,7 @@ namespace UnityEngineProxy
 				throw returnValueExceptionChecked;
 			}
 
-			var returnValue = WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueHandle);
-			return returnValue;
+			return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueHandle);
 		}
 
 		public static object @RectTransform_Get_Custom_PropDrivenByObject(object @self)
@@ -740,8 +698,7 @@ namespace UnityEngineProxy
 				throw returnValueExceptionChecked;
 			}
 
-			var returnValue = WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueHandle);
-			return returnValue;
+			return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueHandle);
 		}
 
 		public static object @ParticleSystem_MainModule_CUSTOM_GetCustomSimulationSpace(object @system)
@@ -757,8 +714,7 @@ namespace UnityEngineProxy
 				throw returnValueExceptionChecked;
 			}
 
-			var returnValue = WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueHandle);
-			return returnValue;
+			return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueHandle);
 		}
 
 		public static object @ParticleSystem_ShapeModule_CUSTOM_GetMesh(object @system)
@@ -774,8 +730,7 @@ namespace UnityEngineProxy
 				throw returnValueExceptionChecked;
 			}
 
-			var returnValue = WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueHandle);
-			return returnValue;
+			return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueHandle);
 		}
 
 		public static object @ParticleSystem_ShapeModule_CUSTOM_GetMeshRenderer(object @system)
@@ -790,8 +745,7 @@ namespace UnityEngineProxy
 				throw returnValueExceptionChecked;
 			}
 
-			var returnValue = WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueHandle);
-			return returnValue;
+			return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueHandle);
 		}
 
 		public static object @ParticleSystem_ShapeModule_CUSTOM_GetSkinnedMeshRenderer(object @system)
@@ -806,8 +760,7 @@ namespace UnityEngineProxy
 				throw returnValueExceptionChecked;
 			}
 
-			var returnValue = WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueHandle);
-			return returnValue;
+			return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueHandle);
 		}
 
 		public static object @ParticleSystem_LightsModule_CUSTOM_GetLightPrefab(object @system)
@@ -822,8 +775,7 @@ namespace UnityEngineProxy
 				throw returnValueExceptionChecked;
 			}
 
-			var returnValue = WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueHandle);
-			return returnValue;
+			return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueHandle);
 		}
 	}
 }

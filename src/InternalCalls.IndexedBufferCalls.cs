@@ -31,13 +31,9 @@ namespace UnityEngineProxy
 				throw __exception_local;
 			}
 
-			object __result;
-
 			// The property yields a single engine object, so the handle is resolved as a plain
 			// object.
-			__result = GCHandledObjects.GCHandleToObject (returnValue);
-
-			return __result;
+			return GCHandledObjects.GCHandleToObject (returnValue);
 		}
 
 		/// <summary>
@@ -55,11 +51,7 @@ namespace UnityEngineProxy
 				throw __exception_local;
 			}
 
-			object __result;
-
-			__result = GCHandledObjects.GCHandleToObject (returnValue);
-
-			return __result;
+			return GCHandledObjects.GCHandleToObject (returnValue);
 		}
 
 		/// <summary>
@@ -76,13 +68,9 @@ namespace UnityEngineProxy
 				throw __exception_local;
 			}
 
-			object __result;
-
 			// The property yields an array, so the pinned-array lookup is used here rather than
 			// GCHandleToObject. Mixing the two up would misread the handle.
-			__result = GCHandledObjects.GCHandleToPinnedArrayObject (returnValue);
-
-			return __result;
+			return GCHandledObjects.GCHandleToPinnedArrayObject (returnValue);
 		}
 
 		public static object Font_Get_Custom_PropCharacterInfo (object self)
@@ -96,12 +84,8 @@ namespace UnityEngineProxy
 				throw __exception_local;
 			}
 
-			object __result;
-
 			// Array-valued property, resolved with the pinned-array lookup like FontNames above.
-			__result = GCHandledObjects.GCHandleToPinnedArrayObject (returnValue);
-
-			return __result;
+			return GCHandledObjects.GCHandleToPinnedArrayObject (returnValue);
 		}
 
 		public static object Canvas_Get_Custom_PropWorldCamera (object self)
@@ -115,11 +99,7 @@ namespace UnityEngineProxy
 				throw __exception_local;
 			}
 
-			object __result;
-
-			__result = GCHandledObjects.GCHandleToObject (returnValue);
-
-			return __result;
+			return GCHandledObjects.GCHandleToObject (returnValue);
 		}
 
 		public static object Canvas_Get_Custom_PropRootCanvas (object self)
@@ -133,11 +113,7 @@ namespace UnityEngineProxy
 				throw __exception_local;
 			}
 
-			object __result;
-
-			__result = GCHandledObjects.GCHandleToObject (returnValue);
-
-			return __result;
+			return GCHandledObjects.GCHandleToObject (returnValue);
 		}
 
 		public static object TerrainCollider_Get_Custom_PropTerrainData (object self)
@@ -151,11 +127,7 @@ namespace UnityEngineProxy
 				throw __exception_local;
 			}
 
-			object __result;
-
-			__result = GCHandledObjects.GCHandleToObject (returnValue);
-
-			return __result;
+			return GCHandledObjects.GCHandleToObject (returnValue);
 		}
 
 		public static object VideoPlayer_Get_Custom_PropClip (object self)
@@ -169,11 +141,7 @@ namespace UnityEngineProxy
 				throw __exception_local;
 			}
 
-			object __result;
-
-			__result = GCHandledObjects.GCHandleToObject (returnValue);
-
-			return __result;
+			return GCHandledObjects.GCHandleToObject (returnValue);
 		}
 
 		public static object VideoPlayer_Get_Custom_PropTargetCamera (object self)
@@ -187,11 +155,7 @@ namespace UnityEngineProxy
 				throw __exception_local;
 			}
 
-			object __result;
-
-			__result = GCHandledObjects.GCHandleToObject (returnValue);
-
-			return __result;
+			return GCHandledObjects.GCHandleToObject (returnValue);
 		}
 
 		public static object VideoPlayer_Get_Custom_PropTargetTexture (object self)
@@ -205,11 +169,7 @@ namespace UnityEngineProxy
 				throw __exception_local;
 			}
 
-			object __result;
-
-			__result = GCHandledObjects.GCHandleToObject (returnValue);
-
-			return __result;
+			return GCHandledObjects.GCHandleToObject (returnValue);
 		}
 
 		public static object VideoPlayer_Get_Custom_PropTargetMaterialRenderer (object self)
@@ -223,11 +183,7 @@ namespace UnityEngineProxy
 				throw __exception_local;
 			}
 
-			object __result;
-
-			__result = GCHandledObjects.GCHandleToObject (returnValue);
-
-			return __result;
+			return GCHandledObjects.GCHandleToObject (returnValue);
 		}
 
 		public static object VideoPlayer_Get_Custom_PropTexture (object self)
@@ -241,11 +197,7 @@ namespace UnityEngineProxy
 				throw __exception_local;
 			}
 
-			object __result;
-
-			__result = GCHandledObjects.GCHandleToObject (returnValue);
-
-			return __result;
+			return GCHandledObjects.GCHandleToObject (returnValue);
 		}
 
 		public static object ParticleEmitter_Get_Custom_PropParticles (object self)
@@ -259,12 +211,8 @@ namespace UnityEngineProxy
 				throw __exception_local;
 			}
 
-			object __result;
-
 			// Array-valued property, so the pinned-array lookup is used.
-			__result = GCHandledObjects.GCHandleToPinnedArrayObject (returnValue);
-
-			return __result;
+			return GCHandledObjects.GCHandleToPinnedArrayObject (returnValue);
 		}
 
 		public static object ParticleAnimator_Get_Custom_PropColorAnimation (object self)
@@ -278,12 +226,8 @@ namespace UnityEngineProxy
 				throw __exception_local;
 			}
 
-			object __result;
-
 			// Array-valued property, so the pinned-array lookup is used.
-			__result = GCHandledObjects.GCHandleToPinnedArrayObject (returnValue);
-
-			return __result;
+			return GCHandledObjects.GCHandleToPinnedArrayObject (returnValue);
 		}
 
 		public static object ParticleRenderer_Get_Custom_PropUvTiles (object self)
@@ -297,12 +241,8 @@ namespace UnityEngineProxy
 				throw __exception_local;
 			}
 
-			object __result;
-
 			// Array-valued property, so the pinned-array lookup is used.
-			__result = GCHandledObjects.GCHandleToPinnedArrayObject (returnValue);
-
-			return __result;
+			return GCHandledObjects.GCHandleToPinnedArrayObject (returnValue);
 		}
 
 		/// <summary>

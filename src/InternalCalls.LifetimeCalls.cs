@@ -32,8 +32,7 @@ namespace UnityEngineProxy
             }
             // The handle is resolved without freeing it, so whatever retention the native side
             // attached to it is left as it was.
-            var returnGCHandle = WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
-            return returnGCHandle;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
         }
 
         /// <summary>
@@ -51,8 +50,7 @@ namespace UnityEngineProxy
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
                 throw ex;
             }
-            var returnGCHandle = WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
-            return returnGCHandle;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
         }
 
         /// <summary>
@@ -70,8 +68,7 @@ namespace UnityEngineProxy
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
                 throw ex;
             }
-            var returnGCHandle = WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
-            return returnGCHandle;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
         }
 
         /// <summary>
@@ -89,8 +86,7 @@ namespace UnityEngineProxy
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
                 throw ex;
             }
-            var returnGCHandle = WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
-            return returnGCHandle;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
         }
 
         /// <summary>
@@ -107,8 +103,7 @@ namespace UnityEngineProxy
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
                 throw ex;
             }
-            var returnGCHandle = WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
-            return returnGCHandle;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
         }
 
         /// <summary>
@@ -125,8 +120,7 @@ namespace UnityEngineProxy
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
                 throw ex;
             }
-            var returnGCHandle = WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
-            return returnGCHandle;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
         }
 
         /// <summary>
@@ -145,8 +139,7 @@ namespace UnityEngineProxy
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
                 throw ex;
             }
-            var returnGCHandle = WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
-            return returnGCHandle;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
         }
 
         /// <summary>
@@ -164,8 +157,7 @@ namespace UnityEngineProxy
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
                 throw ex;
             }
-            var returnGCHandle = WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
-            return returnGCHandle;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
         }
 
         /// <summary>
@@ -182,8 +174,7 @@ namespace UnityEngineProxy
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
                 throw ex;
             }
-            var returnGCHandle = WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
-            return returnGCHandle;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
         }
 
         /// <summary>

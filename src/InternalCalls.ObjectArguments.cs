@@ -619,8 +619,7 @@ namespace UnityEngineProxy
 			}
 			// GCHandleToObject turns the returned handle into the hit object; this handle is never
 			// freed here.
-			object ret = WinRTBridge.GCHandledObjects.GCHandleToObject(temp);
-			return ret;
+			return WinRTBridge.GCHandledObjects.GCHandleToObject(temp);
 		}
 
 		public static object Camera_CUSTOM_INTERNAL_CALL_RaycastTry2D(object self, nint ray, float distance, int layerMask)
@@ -633,8 +632,7 @@ namespace UnityEngineProxy
 				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
 				throw e;
 			}
-			object ret = WinRTBridge.GCHandledObjects.GCHandleToObject(temp);
-			return ret;
+			return WinRTBridge.GCHandledObjects.GCHandleToObject(temp);
 		}
 
 		public static object Rigidbody_CUSTOM_INTERNAL_CALL_SweepTestAll(object self, nint direction, float maxDistance, int queryTriggerInteraction)
@@ -648,8 +646,7 @@ namespace UnityEngineProxy
 				throw e;
 			}
 			// Unlike the raycasts, the sweep result is resolved as a pinned array object.
-			object ret = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(temp);
-			return ret;
+			return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(temp);
 		}
 
 		public static void ComputeShader_CUSTOM_GetKernelThreadGroupSizes(object self, int kernelIndex, nint x, nint y, nint z)

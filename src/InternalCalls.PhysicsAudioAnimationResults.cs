@@ -40,8 +40,7 @@ namespace UnityEngineProxy
 			}	
 			// Single-object conversion. The return type is System.Object, so casting to the
 			// expected engine type is left to the caller.
-			object ret_val = GCHandledObjects.GCHandleToObject(retVal);
-			return ret_val;
+			return GCHandledObjects.GCHandleToObject(retVal);
 		}
 		public static System.Object ParticleSystemRenderer_Get_Custom_PropTrailMaterial(object self)
 		{
@@ -53,8 +52,7 @@ namespace UnityEngineProxy
 				GCHandledObjects.FreeRetainedGCHandledObject(gcHandlePtr);
 				throw ex;
 			}	
-			object ret_val = GCHandledObjects.GCHandleToObject(retVal);
-			return ret_val;
+			return GCHandledObjects.GCHandleToObject(retVal);
 		}
 		/// <summary>
 		/// This returns the active vertex streams as an array object. Unlike the two renderer
@@ -74,8 +72,7 @@ namespace UnityEngineProxy
 			// Every getter in this class that returns an array uses this call, and the
 			// single-object getters do not, so a new getter has to pick the conversion that
 			// matches what native code returns.
-			object ret_val = GCHandledObjects.GCHandleToPinnedArrayObject(retVal);
-			return ret_val;
+			return GCHandledObjects.GCHandleToPinnedArrayObject(retVal);
 		}
 		public static System.Object Joint_Get_Custom_PropConnectedBody(object self)
 		{
@@ -87,8 +84,7 @@ namespace UnityEngineProxy
 				GCHandledObjects.FreeRetainedGCHandledObject(gcHandlePtr);
 				throw ex;
 			}	
-			object ret_val = GCHandledObjects.GCHandleToObject(retVal);
-			return ret_val;
+			return GCHandledObjects.GCHandleToObject(retVal);
 		}
 		public static System.Object MeshCollider_Get_Custom_PropSharedMesh(object self)
 		{
@@ -100,8 +96,7 @@ namespace UnityEngineProxy
 				GCHandledObjects.FreeRetainedGCHandledObject(gcHandlePtr);
 				throw ex;
 			}	
-			object ret_val = GCHandledObjects.GCHandleToObject(retVal);
-			return ret_val;
+			return GCHandledObjects.GCHandleToObject(retVal);
 		}
 		public static System.Object Rigidbody2D_Get_Custom_PropSharedMaterial(object self)
 		{
@@ -113,8 +108,7 @@ namespace UnityEngineProxy
 				GCHandledObjects.FreeRetainedGCHandledObject(gcHandlePtr);
 				throw ex;
 			}	
-			object ret_val = GCHandledObjects.GCHandleToObject(retVal);
-			return ret_val;
+			return GCHandledObjects.GCHandleToObject(retVal);
 		}
 		/// <summary>
 		/// The edge and polygon point getters both return arrays. Their native calls differ only in
@@ -130,8 +124,7 @@ namespace UnityEngineProxy
 				GCHandledObjects.FreeRetainedGCHandledObject(gcHandlePtr);
 				throw ex;
 			}	
-			object ret_val = GCHandledObjects.GCHandleToPinnedArrayObject(retVal);
-			return ret_val;
+			return GCHandledObjects.GCHandleToPinnedArrayObject(retVal);
 		}
 		public static System.Object PolygonCollider2D_Get_Custom_PropPoints(object self)
 		{
@@ -143,8 +136,7 @@ namespace UnityEngineProxy
 				GCHandledObjects.FreeRetainedGCHandledObject(gcHandlePtr);
 				throw ex;
 			}	
-			object ret_val = GCHandledObjects.GCHandleToPinnedArrayObject(retVal);
-			return ret_val;
+			return GCHandledObjects.GCHandleToPinnedArrayObject(retVal);
 		}
 		public static System.Object Joint2D_Get_Custom_PropConnectedBody(object self)
 		{
@@ -156,8 +148,7 @@ namespace UnityEngineProxy
 				GCHandledObjects.FreeRetainedGCHandledObject(gcHandlePtr);
 				throw ex;
 			}	
-			object ret_val = GCHandledObjects.GCHandleToObject(retVal);
-			return ret_val;
+			return GCHandledObjects.GCHandleToObject(retVal);
 		}
 		/// <summary>
 		/// The five cloth getters that follow all return arrays, and each uses the pinned-array
@@ -173,8 +164,7 @@ namespace UnityEngineProxy
 				GCHandledObjects.FreeRetainedGCHandledObject(gcHandlePtr);
 				throw ex;
 			}	
-			object ret_val = GCHandledObjects.GCHandleToPinnedArrayObject(retVal);
-			return ret_val;
+			return GCHandledObjects.GCHandleToPinnedArrayObject(retVal);
 		}
 		public static System.Object Cloth_Get_Custom_PropNormals(object self)
 		{
@@ -186,8 +176,7 @@ namespace UnityEngineProxy
 				GCHandledObjects.FreeRetainedGCHandledObject(gcHandlePtr);
 				throw ex;
 			}	
-			object ret_val = GCHandledObjects.GCHandleToPinnedArrayObject(retVal);
-			return ret_val;
+			return GCHandledObjects.GCHandleToPinnedArrayObject(retVal);
 		}
 		public static System.Object Cloth_Get_Custom_PropCoefficients(object self)
 		{
@@ -199,8 +188,7 @@ namespace UnityEngineProxy
 				GCHandledObjects.FreeRetainedGCHandledObject(gcHandlePtr);
 				throw ex;
 			}	
-			object ret_val = GCHandledObjects.GCHandleToPinnedArrayObject(retVal);
-			return ret_val;
+			return GCHandledObjects.GCHandleToPinnedArrayObject(retVal);
 		}
 		public static System.Object Cloth_Get_Custom_PropCapsuleColliders(object self)
 		{
@@ -212,8 +200,7 @@ namespace UnityEngineProxy
 				GCHandledObjects.FreeRetainedGCHandledObject(gcHandlePtr);
 				throw ex;
 			}	
-			object ret_val = GCHandledObjects.GCHandleToPinnedArrayObject(retVal);
-			return ret_val;
+			return GCHandledObjects.GCHandleToPinnedArrayObject(retVal);
 		}
 		public static System.Object Cloth_Get_Custom_PropSphereColliders(object self)
 		{
@@ -225,8 +212,7 @@ namespace UnityEngineProxy
 				GCHandledObjects.FreeRetainedGCHandledObject(gcHandlePtr);
 				throw ex;
 			}	
-			object ret_val = GCHandledObjects.GCHandleToPinnedArrayObject(retVal);
-			return ret_val;
+			return GCHandledObjects.GCHandleToPinnedArrayObject(retVal);
 		}
 		/// <summary>
 		/// This reads the owner through its own native entry point. It is still a single object,
@@ -242,8 +228,7 @@ namespace UnityEngineProxy
 				GCHandledObjects.FreeRetainedGCHandledObject(gcHandlePtr);
 				throw ex;
 			}	
-			object ret_val = GCHandledObjects.GCHandleToObject(retVal);
-			return ret_val;
+			return GCHandledObjects.GCHandleToObject(retVal);
 		}
 		public static System.Object OffMeshLink_Get_Custom_PropStartTransform(object self)
 		{
@@ -255,8 +240,7 @@ namespace UnityEngineProxy
 				GCHandledObjects.FreeRetainedGCHandledObject(gcHandlePtr);
 				throw ex;
 			}	
-			object ret_val = GCHandledObjects.GCHandleToObject(retVal);
-			return ret_val;
+			return GCHandledObjects.GCHandleToObject(retVal);
 		}
 		public static System.Object OffMeshLink_Get_Custom_PropEndTransform(object self)
 		{
@@ -268,8 +252,7 @@ namespace UnityEngineProxy
 				GCHandledObjects.FreeRetainedGCHandledObject(gcHandlePtr);
 				throw ex;
 			}	
-			object ret_val = GCHandledObjects.GCHandleToObject(retVal);
-			return ret_val;
+			return GCHandledObjects.GCHandleToObject(retVal);
 		}
 		public static System.Object AudioSource_Get_Custom_PropClip(object self)
 		{
@@ -281,8 +264,7 @@ namespace UnityEngineProxy
 				GCHandledObjects.FreeRetainedGCHandledObject(gcHandlePtr);
 				throw ex;
 			}	
-			object ret_val = GCHandledObjects.GCHandleToObject(retVal);
-			return ret_val;
+			return GCHandledObjects.GCHandleToObject(retVal);
 		}
 		public static System.Object AudioSource_Get_Custom_PropOutputAudioMixerGroup(object self)
 		{
@@ -294,8 +276,7 @@ namespace UnityEngineProxy
 				GCHandledObjects.FreeRetainedGCHandledObject(gcHandlePtr);
 				throw ex;
 			}	
-			object ret_val = GCHandledObjects.GCHandleToObject(retVal);
-			return ret_val;
+			return GCHandledObjects.GCHandleToObject(retVal);
 		}
 		public static System.Object AudioLowPassFilter_Get_Custom_PropCustomCutoffCurve(object self)
 		{
@@ -307,8 +288,7 @@ namespace UnityEngineProxy
 				GCHandledObjects.FreeRetainedGCHandledObject(gcHandlePtr);
 				throw ex;
 			}	
-			object ret_val = GCHandledObjects.GCHandleToObject(retVal);
-			return ret_val;
+			return GCHandledObjects.GCHandleToObject(retVal);
 		}
 		public static System.Object AudioMixer_Get_Custom_PropOutputAudioMixerGroup(object self)
 		{
@@ -320,8 +300,7 @@ namespace UnityEngineProxy
 				GCHandledObjects.FreeRetainedGCHandledObject(gcHandlePtr);
 				throw ex;
 			}	
-			object ret_val = GCHandledObjects.GCHandleToObject(retVal);
-			return ret_val;
+			return GCHandledObjects.GCHandleToObject(retVal);
 		}
 		public static System.Object AudioMixerSnapshot_Get_Custom_PropAudioMixer(object self)
 		{
@@ -333,8 +312,7 @@ namespace UnityEngineProxy
 				GCHandledObjects.FreeRetainedGCHandledObject(gcHandlePtr);
 				throw ex;
 			}	
-			object ret_val = GCHandledObjects.GCHandleToObject(retVal);
-			return ret_val;
+			return GCHandledObjects.GCHandleToObject(retVal);
 		}
 		public static System.Object AudioMixerGroup_Get_Custom_PropAudioMixer(object self)
 		{
@@ -346,8 +324,7 @@ namespace UnityEngineProxy
 				GCHandledObjects.FreeRetainedGCHandledObject(gcHandlePtr);
 				throw ex;
 			}	
-			object ret_val = GCHandledObjects.GCHandleToObject(retVal);
-			return ret_val;
+			return GCHandledObjects.GCHandleToObject(retVal);
 		}
 		public static System.Object MovieTexture_Get_Custom_PropAudioClip(object self)
 		{
@@ -359,8 +336,7 @@ namespace UnityEngineProxy
 				GCHandledObjects.FreeRetainedGCHandledObject(gcHandlePtr);
 				throw ex;
 			}	
-			object ret_val = GCHandledObjects.GCHandleToObject(retVal);
-			return ret_val;
+			return GCHandledObjects.GCHandleToObject(retVal);
 		}
 		/// <summary>
 		/// The clip list comes back as an array through the pinned-array conversion, unlike the
@@ -376,8 +352,7 @@ namespace UnityEngineProxy
 				GCHandledObjects.FreeRetainedGCHandledObject(gcHandlePtr);
 				throw ex;
 			}	
-			object ret_val = GCHandledObjects.GCHandleToPinnedArrayObject(retVal);
-			return ret_val;
+			return GCHandledObjects.GCHandleToPinnedArrayObject(retVal);
 		}
 		public static System.Object AnimatorOverrideController_Get_Custom_PropRuntimeAnimatorController(object self)
 		{
@@ -389,8 +364,7 @@ namespace UnityEngineProxy
 				GCHandledObjects.FreeRetainedGCHandledObject(gcHandlePtr);
 				throw ex;
 			}	
-			object ret_val = GCHandledObjects.GCHandleToObject(retVal);
-			return ret_val;
+			return GCHandledObjects.GCHandleToObject(retVal);
 		}
 		/// <summary>
 		/// Events are read as an array, and so they use the pinned-array conversion.
@@ -405,8 +379,7 @@ namespace UnityEngineProxy
 				GCHandledObjects.FreeRetainedGCHandledObject(gcHandlePtr);
 				throw ex;
 			}	
-			object ret_val = GCHandledObjects.GCHandleToPinnedArrayObject(retVal);
-			return ret_val;
+			return GCHandledObjects.GCHandleToPinnedArrayObject(retVal);
 		}
 		public static System.Object Animation_Get_Custom_PropClip(object self)
 		{
@@ -418,8 +391,7 @@ namespace UnityEngineProxy
 				GCHandledObjects.FreeRetainedGCHandledObject(gcHandlePtr);
 				throw ex;
 			}	
-			object ret_val = GCHandledObjects.GCHandleToObject(retVal);
-			return ret_val;
+			return GCHandledObjects.GCHandleToObject(retVal);
 		}
 		/// <summary>
 		/// Parameters come back as an array. The neighbouring avatar and controller getters return
@@ -435,8 +407,7 @@ namespace UnityEngineProxy
 				GCHandledObjects.FreeRetainedGCHandledObject(gcHandlePtr);
 				throw ex;
 			}	
-			object ret_val = GCHandledObjects.GCHandleToPinnedArrayObject(retVal);
-			return ret_val;
+			return GCHandledObjects.GCHandleToPinnedArrayObject(retVal);
 		}
 		public static System.Object Animator_Get_Custom_PropAvatarRoot(object self)
 		{
@@ -448,8 +419,7 @@ namespace UnityEngineProxy
 				GCHandledObjects.FreeRetainedGCHandledObject(gcHandlePtr);
 				throw ex;
 			}	
-			object ret_val = GCHandledObjects.GCHandleToObject(retVal);
-			return ret_val;
+			return GCHandledObjects.GCHandleToObject(retVal);
 		}
 		public static System.Object Animator_Get_Custom_PropRuntimeAnimatorController(object self)
 		{
@@ -461,8 +431,7 @@ namespace UnityEngineProxy
 				GCHandledObjects.FreeRetainedGCHandledObject(gcHandlePtr);
 				throw ex;
 			}	
-			object ret_val = GCHandledObjects.GCHandleToObject(retVal);
-			return ret_val;
+			return GCHandledObjects.GCHandleToObject(retVal);
 		}
 		public static System.Object Animator_Get_Custom_PropAvatar(object self)
 		{
@@ -474,8 +443,7 @@ namespace UnityEngineProxy
 				GCHandledObjects.FreeRetainedGCHandledObject(gcHandlePtr);
 				throw ex;
 			}	
-			object ret_val = GCHandledObjects.GCHandleToObject(retVal);
-			return ret_val;
+			return GCHandledObjects.GCHandleToObject(retVal);
 		}
 		/// <summary>
 		/// The playable getters take a raw IntPtr handle instead of an engine object. There is no
@@ -492,8 +460,7 @@ namespace UnityEngineProxy
 				GCHandledObjects.FreeRetainedGCHandledObject(gcHandlePtr);
 				throw ex;
 			}	
-			object ret_val = GCHandledObjects.GCHandleToObject(retVal);
-			return ret_val;
+			return GCHandledObjects.GCHandleToObject(retVal);
 		}
 		/// <summary>
 		/// This is the one IntPtr-handle getter that returns an array, so it uses the pinned-array
@@ -511,8 +478,7 @@ namespace UnityEngineProxy
 			}	
 			// Array result from a raw handle. The conversion is the same one used by the
 			// self-based array getters.
-			object ret_val = GCHandledObjects.GCHandleToPinnedArrayObject(retVal);
-			return ret_val;
+			return GCHandledObjects.GCHandleToPinnedArrayObject(retVal);
 		}
 		public static System.Object AnimationClipPlayable_CUSTOM_INTERNAL_CALL_GetAnimationClip(IntPtr handle)
 		{
@@ -524,8 +490,7 @@ namespace UnityEngineProxy
 				GCHandledObjects.FreeRetainedGCHandledObject(gcHandlePtr);
 				throw ex;
 			}	
-			object ret_val = GCHandledObjects.GCHandleToObject(retVal);
-			return ret_val;
+			return GCHandledObjects.GCHandleToObject(retVal);
 		}
 		/// <summary>
 		/// This takes an output handle, not an engine object, so like the playable getters it
@@ -541,8 +506,7 @@ namespace UnityEngineProxy
 				GCHandledObjects.FreeRetainedGCHandledObject(gcHandlePtr);
 				throw ex;
 			}	
-			object ret_val = GCHandledObjects.GCHandleToObject(retVal);
-			return ret_val;
+			return GCHandledObjects.GCHandleToObject(retVal);
 		}
 		/// <summary>
 		/// The four terrain data getters that follow return arrays. The terrain getters after them
@@ -558,8 +522,7 @@ namespace UnityEngineProxy
 				GCHandledObjects.FreeRetainedGCHandledObject(gcHandlePtr);
 				throw ex;
 			}	
-			object ret_val = GCHandledObjects.GCHandleToPinnedArrayObject(retVal);
-			return ret_val;
+			return GCHandledObjects.GCHandleToPinnedArrayObject(retVal);
 		}
 		public static System.Object TerrainData_Get_Custom_PropTreeInstances(object self)
 		{
@@ -571,8 +534,7 @@ namespace UnityEngineProxy
 				GCHandledObjects.FreeRetainedGCHandledObject(gcHandlePtr);
 				throw ex;
 			}	
-			object ret_val = GCHandledObjects.GCHandleToPinnedArrayObject(retVal);
-			return ret_val;
+			return GCHandledObjects.GCHandleToPinnedArrayObject(retVal);
 		}
 		public static System.Object TerrainData_Get_Custom_PropTreePrototypes(object self)
 		{
@@ -584,8 +546,7 @@ namespace UnityEngineProxy
 				GCHandledObjects.FreeRetainedGCHandledObject(gcHandlePtr);
 				throw ex;
 			}	
-			object ret_val = GCHandledObjects.GCHandleToPinnedArrayObject(retVal);
-			return ret_val;
+			return GCHandledObjects.GCHandleToPinnedArrayObject(retVal);
 		}
 		public static System.Object TerrainData_Get_Custom_PropSplatPrototypes(object self)
 		{
@@ -597,8 +558,7 @@ namespace UnityEngineProxy
 				GCHandledObjects.FreeRetainedGCHandledObject(gcHandlePtr);
 				throw ex;
 			}	
-			object ret_val = GCHandledObjects.GCHandleToPinnedArrayObject(retVal);
-			return ret_val;
+			return GCHandledObjects.GCHandleToPinnedArrayObject(retVal);
 		}
 		/// <summary>
 		/// This returns one object, converted with GCHandleToObject, like the property getter that
@@ -614,8 +574,7 @@ namespace UnityEngineProxy
 				GCHandledObjects.FreeRetainedGCHandledObject(gcHandlePtr);
 				throw ex;
 			}	
-			object ret_val = GCHandledObjects.GCHandleToObject(retVal);
-			return ret_val;
+			return GCHandledObjects.GCHandleToObject(retVal);
 		}
 		public static System.Object Terrain_Get_Custom_PropTerrainData(object self)
 		{
@@ -627,8 +586,7 @@ namespace UnityEngineProxy
 				GCHandledObjects.FreeRetainedGCHandledObject(gcHandlePtr);
 				throw ex;
 			}	
-			object ret_val = GCHandledObjects.GCHandleToObject(retVal);
-			return ret_val;
+			return GCHandledObjects.GCHandleToObject(retVal);
 		}
 		public static System.Object Terrain_Get_Custom_PropMaterialTemplate(object self)
 		{
@@ -640,8 +598,7 @@ namespace UnityEngineProxy
 				GCHandledObjects.FreeRetainedGCHandledObject(gcHandlePtr);
 				throw ex;
 			}	
-			object ret_val = GCHandledObjects.GCHandleToObject(retVal);
-			return ret_val;
+			return GCHandledObjects.GCHandleToObject(retVal);
 		}
 		/// <summary>
 		/// This is the only method here whose argument is not named self. It is still mapped the
@@ -660,8 +617,7 @@ namespace UnityEngineProxy
 				GCHandledObjects.FreeRetainedGCHandledObject(gcHandlePtr);
 				throw ex;
 			}	
-			object ret_val = GCHandledObjects.GCHandleToObject(retVal);
-			return ret_val;
+			return GCHandledObjects.GCHandleToObject(retVal);
 		}
 		public static System.Object Tree_Get_Custom_PropData(object self)
 		{
@@ -673,8 +629,7 @@ namespace UnityEngineProxy
 				GCHandledObjects.FreeRetainedGCHandledObject(gcHandlePtr);
 				throw ex;
 			}	
-			object ret_val = GCHandledObjects.GCHandleToObject(retVal);
-			return ret_val;
+			return GCHandledObjects.GCHandleToObject(retVal);
 		}
 		public static System.Object GUIText_Get_Custom_PropMaterial(object self)
 		{
@@ -686,8 +641,7 @@ namespace UnityEngineProxy
 				GCHandledObjects.FreeRetainedGCHandledObject(gcHandlePtr);
 				throw ex;
 			}	
-			object ret_val = GCHandledObjects.GCHandleToObject(retVal);
-			return ret_val;
+			return GCHandledObjects.GCHandleToObject(retVal);
 		}
 		public static System.Object GUIText_Get_Custom_PropFont(object self)
 		{
@@ -699,8 +653,7 @@ namespace UnityEngineProxy
 				GCHandledObjects.FreeRetainedGCHandledObject(gcHandlePtr);
 				throw ex;
 			}	
-			object ret_val = GCHandledObjects.GCHandleToObject(retVal);
-			return ret_val;
+			return GCHandledObjects.GCHandleToObject(retVal);
 		}
 	}
 }

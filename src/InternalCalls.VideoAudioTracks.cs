@@ -44,8 +44,7 @@ namespace UnityEngineProxy
 			
 			// The native result is a handle, so it is turned back into a managed object; this
 			// happens only after the exception check.
-			var __result = GCHandledObjects.GCHandleToObject(result);
-			return __result;
+			return GCHandledObjects.GCHandleToObject(result);
 		}
 		
 		
