@@ -11,7 +11,7 @@ namespace UnityEngineProxy
 		/// nonzero exception handle into a thrown exception, and otherwise resolves the returned
 		/// handle to an object. The caller casts the result to the expected type.
 		/// </summary>
-		public static object @TrailRenderer_Get_Custom_PropColorGradient(object @self)
+		public static object TrailRenderer_Get_Custom_PropColorGradient(object self)
 		{
 			// Zero means the native call raised nothing. Any other value is a handle to a managed
 			// exception that must be resolved and released before it is rethrown.
@@ -37,7 +37,7 @@ namespace UnityEngineProxy
 			return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueHandle);
 		}
 
-		public static object @LineRenderer_Get_Custom_PropWidthCurve(object @self)
+		public static object LineRenderer_Get_Custom_PropWidthCurve(object self)
 		{
 			Int64 returnValueException = 0;
 			// The width curve is resolved as a single object through the plain handle conversion.
@@ -52,7 +52,7 @@ namespace UnityEngineProxy
 			return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueHandle);
 		}
 
-		public static object @LineRenderer_Get_Custom_PropColorGradient(object @self)
+		public static object LineRenderer_Get_Custom_PropColorGradient(object self)
 		{
 			Int64 returnValueException = 0;
 			var returnValueHandle = PInvokeCalls.LineRenderer_Get_Custom_PropColorGradient(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out returnValueException);
@@ -66,7 +66,7 @@ namespace UnityEngineProxy
 			return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueHandle);
 		}
 
-		public static object @LightProbes_Get_Custom_PropPositions(object @self)
+		public static object LightProbes_Get_Custom_PropPositions(object self)
 		{
 			Int64 returnValueException = 0;
 			// Positions are an array result and use the pinned-array conversion.
@@ -84,7 +84,7 @@ namespace UnityEngineProxy
 			return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueHandle);
 		}
 
-		public static object @LightProbes_Get_Custom_PropBakedProbes(object @self)
+		public static object LightProbes_Get_Custom_PropBakedProbes(object self)
 		{
 			Int64 returnValueException = 0;
 			var returnValueHandle = PInvokeCalls.LightProbes_Get_Custom_PropBakedProbes(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out returnValueException);
@@ -99,7 +99,7 @@ namespace UnityEngineProxy
 			return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueHandle);
 		}
 
-		public static object @MeshRenderer_Get_Custom_PropAdditionalVertexStreams(object @self)
+		public static object MeshRenderer_Get_Custom_PropAdditionalVertexStreams(object self)
 		{
 			Int64 returnValueException = 0;
 			// The vertex streams come back as a single object, so the plain handle conversion is
@@ -115,7 +115,7 @@ namespace UnityEngineProxy
 			return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueHandle);
 		}
 
-		public static object @GUITexture_Get_Custom_PropTexture(object @self)
+		public static object GUITexture_Get_Custom_PropTexture(object self)
 		{
 			Int64 returnValueException = 0;
 			// The texture comes back as a single object, so the plain handle conversion is used.
@@ -130,7 +130,7 @@ namespace UnityEngineProxy
 			return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueHandle);
 		}
 
-		public static object @GUITexture_Get_Custom_PropBorder(object @self)
+		public static object GUITexture_Get_Custom_PropBorder(object self)
 		{
 			Int64 returnValueException = 0;
 			// Border is resolved as a single object through the plain handle conversion, not the
@@ -146,7 +146,7 @@ namespace UnityEngineProxy
 			return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueHandle);
 		}
 
-		public static object @Light_Get_Custom_PropCookie(object @self)
+		public static object Light_Get_Custom_PropCookie(object self)
 		{
 			Int64 returnValueException = 0;
 			// The cookie comes back as a single object, so the plain handle conversion is used.
@@ -161,7 +161,7 @@ namespace UnityEngineProxy
 			return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueHandle);
 		}
 
-		public static object @Light_Get_Custom_PropFlare(object @self)
+		public static object Light_Get_Custom_PropFlare(object self)
 		{
 			Int64 returnValueException = 0;
 			// The flare comes back as a single object, so the plain handle conversion is used.
@@ -176,7 +176,7 @@ namespace UnityEngineProxy
 			return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueHandle);
 		}
 
-		public static object @LightProbeGroup_Get_Custom_PropProbePositions(object @self)
+		public static object LightProbeGroup_Get_Custom_PropProbePositions(object self)
 		{
 			Int64 returnValueException = 0;
 			// Probe positions are an array result and use the pinned-array conversion.
@@ -191,7 +191,7 @@ namespace UnityEngineProxy
 			return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueHandle);
 		}
 
-		public static object @LODGroup_CUSTOM_GetLODs(object @self)
+		public static object LODGroup_CUSTOM_GetLODs(object self)
 		{
 			Int64 returnValueException = 0;
 			var returnValueHandle = PInvokeCalls.LODGroup_CUSTOM_GetLODs(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out returnValueException);
@@ -206,7 +206,7 @@ namespace UnityEngineProxy
 			return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueHandle);
 		}
 
-		public static object @Mesh_Get_Custom_PropBoneWeights(object @self)
+		public static object Mesh_Get_Custom_PropBoneWeights(object self)
 		{
 			Int64 returnValueException = 0;
 			var returnValueHandle = PInvokeCalls.Mesh_Get_Custom_PropBoneWeights(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out returnValueException);
@@ -221,7 +221,7 @@ namespace UnityEngineProxy
 			return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueHandle);
 		}
 
-		public static object @Mesh_Get_Custom_PropBindposes(object @self)
+		public static object Mesh_Get_Custom_PropBindposes(object self)
 		{
 			Int64 returnValueException = 0;
 			var returnValueHandle = PInvokeCalls.Mesh_Get_Custom_PropBindposes(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out returnValueException);
@@ -236,7 +236,7 @@ namespace UnityEngineProxy
 			return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueHandle);
 		}
 
-		public static object @ReflectionProbe_Get_Custom_PropBakedTexture(object @self)
+		public static object ReflectionProbe_Get_Custom_PropBakedTexture(object self)
 		{
 			Int64 returnValueException = 0;
 			// The texture comes back as a single object, so the plain handle conversion is used.
@@ -251,7 +251,7 @@ namespace UnityEngineProxy
 			return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueHandle);
 		}
 
-		public static object @ReflectionProbe_Get_Custom_PropCustomBakedTexture(object @self)
+		public static object ReflectionProbe_Get_Custom_PropCustomBakedTexture(object self)
 		{
 			Int64 returnValueException = 0;
 			var returnValueHandle = PInvokeCalls.ReflectionProbe_Get_Custom_PropCustomBakedTexture(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out returnValueException);
@@ -265,7 +265,7 @@ namespace UnityEngineProxy
 			return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueHandle);
 		}
 
-		public static object @ReflectionProbe_Get_Custom_PropTexture(object @self)
+		public static object ReflectionProbe_Get_Custom_PropTexture(object self)
 		{
 			Int64 returnValueException = 0;
 			var returnValueHandle = PInvokeCalls.ReflectionProbe_Get_Custom_PropTexture(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out returnValueException);
@@ -279,7 +279,7 @@ namespace UnityEngineProxy
 			return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueHandle);
 		}
 
-		public static unsafe object @Shader_CUSTOM_Find(string @name)
+		public static unsafe object Shader_CUSTOM_Find(string name)
 		{
 			// Pinning keeps the name string from being moved by the garbage collector while native
 			// code reads namePtr. The pointer is valid only inside this block, which is why the
@@ -301,7 +301,7 @@ namespace UnityEngineProxy
 			}
 		}
 
-		public static unsafe object @Shader_CUSTOM_FindBuiltin(string @name)
+		public static unsafe object Shader_CUSTOM_FindBuiltin(string name)
 		{
 			// Same pinning rule as Shader_CUSTOM_Find. The name pointer is only valid inside this
 			// block.
@@ -320,7 +320,7 @@ namespace UnityEngineProxy
 			}
 		}
 
-		public static object @Material_Get_Custom_PropShader(object @self)
+		public static object Material_Get_Custom_PropShader(object self)
 		{
 			Int64 returnValueException = 0;
 			// The shader comes back as a single object, so the plain handle conversion is used.
@@ -335,7 +335,7 @@ namespace UnityEngineProxy
 			return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueHandle);
 		}
 
-		public static object @Material_Get_Custom_PropShaderKeywords(object @self)
+		public static object Material_Get_Custom_PropShaderKeywords(object self)
 		{
 			Int64 returnValueException = 0;
 			var returnValueHandle = PInvokeCalls.Material_Get_Custom_PropShaderKeywords(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out returnValueException);
@@ -350,7 +350,7 @@ namespace UnityEngineProxy
 			return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueHandle);
 		}
 
-		public static object @Sprite_Get_Custom_PropTexture(object @self)
+		public static object Sprite_Get_Custom_PropTexture(object self)
 		{
 			Int64 returnValueException = 0;
 			// The texture comes back as a single object, so the plain handle conversion is used.
@@ -365,7 +365,7 @@ namespace UnityEngineProxy
 			return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueHandle);
 		}
 
-		public static object @Sprite_Get_Custom_PropAssociatedAlphaSplitTexture(object @self)
+		public static object Sprite_Get_Custom_PropAssociatedAlphaSplitTexture(object self)
 		{
 			Int64 returnValueException = 0;
 			// The alpha split texture is resolved as a single object through the plain handle
@@ -381,7 +381,7 @@ namespace UnityEngineProxy
 			return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueHandle);
 		}
 
-		public static object @Sprite_Get_Custom_PropVertices(object @self)
+		public static object Sprite_Get_Custom_PropVertices(object self)
 		{
 			Int64 returnValueException = 0;
 			var returnValueHandle = PInvokeCalls.Sprite_Get_Custom_PropVertices(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out returnValueException);
@@ -396,7 +396,7 @@ namespace UnityEngineProxy
 			return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueHandle);
 		}
 
-		public static object @Sprite_Get_Custom_PropTriangles(object @self)
+		public static object Sprite_Get_Custom_PropTriangles(object self)
 		{
 			Int64 returnValueException = 0;
 			var returnValueHandle = PInvokeCalls.Sprite_Get_Custom_PropTriangles(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out returnValueException);
@@ -411,7 +411,7 @@ namespace UnityEngineProxy
 			return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueHandle);
 		}
 
-		public static object @Sprite_Get_Custom_PropUv(object @self)
+		public static object Sprite_Get_Custom_PropUv(object self)
 		{
 			Int64 returnValueException = 0;
 			var returnValueHandle = PInvokeCalls.Sprite_Get_Custom_PropUv(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out returnValueException);
@@ -426,7 +426,7 @@ namespace UnityEngineProxy
 			return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueHandle);
 		}
 
-		public static object @SpriteRenderer_CUSTOM_GetSprite_INTERNAL(object @self)
+		public static object SpriteRenderer_CUSTOM_GetSprite_INTERNAL(object self)
 		{
 			Int64 returnValueException = 0;
 			// The sprite comes back as a single object, so the plain handle conversion is used.
@@ -441,7 +441,7 @@ namespace UnityEngineProxy
 			return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueHandle);
 		}
 
-		public static object @ProceduralMaterial_CUSTOM_GetProceduralPropertyDescriptions(object @self)
+		public static object ProceduralMaterial_CUSTOM_GetProceduralPropertyDescriptions(object self)
 		{
 			Int64 returnValueException = 0;
 			var returnValueHandle = PInvokeCalls.ProceduralMaterial_CUSTOM_GetProceduralPropertyDescriptions(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out returnValueException);
@@ -456,7 +456,7 @@ namespace UnityEngineProxy
 			return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueHandle);
 		}
 
-		public static object @ProceduralMaterial_CUSTOM_GetGeneratedTextures(object @self)
+		public static object ProceduralMaterial_CUSTOM_GetGeneratedTextures(object self)
 		{
 			Int64 returnValueException = 0;
 			var returnValueHandle = PInvokeCalls.ProceduralMaterial_CUSTOM_GetGeneratedTextures(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out returnValueException);
@@ -471,7 +471,7 @@ namespace UnityEngineProxy
 			return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueHandle);
 		}
 
-		public static object @ProceduralTexture_CUSTOM_GetProceduralMaterial(object @self)
+		public static object ProceduralTexture_CUSTOM_GetProceduralMaterial(object self)
 		{
 			Int64 returnValueException = 0;
 			// The material comes back as a single object, so the plain handle conversion is used.
@@ -486,7 +486,7 @@ namespace UnityEngineProxy
 			return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueHandle);
 		}
 
-		public static object @TextAsset_Get_Custom_PropBytes(object @self)
+		public static object TextAsset_Get_Custom_PropBytes(object self)
 		{
 			Int64 returnValueException = 0;
 			var returnValueHandle = PInvokeCalls.TextAsset_Get_Custom_PropBytes(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out returnValueException);
@@ -501,7 +501,7 @@ namespace UnityEngineProxy
 			return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueHandle);
 		}
 
-		public static object @Texture2D_CUSTOM_GetRawTextureData(object @self)
+		public static object Texture2D_CUSTOM_GetRawTextureData(object self)
 		{
 			Int64 returnValueException = 0;
 			var returnValueHandle = PInvokeCalls.Texture2D_CUSTOM_GetRawTextureData(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out returnValueException);
@@ -516,7 +516,7 @@ namespace UnityEngineProxy
 			return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueHandle);
 		}
 
-		public static object @Texture2D_CUSTOM_EncodeToPNG(object @self)
+		public static object Texture2D_CUSTOM_EncodeToPNG(object self)
 		{
 			Int64 returnValueException = 0;
 			var returnValueHandle = PInvokeCalls.Texture2D_CUSTOM_EncodeToPNG(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out returnValueException);
@@ -531,7 +531,7 @@ namespace UnityEngineProxy
 			return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueHandle);
 		}
 
-		public static object @PlayableHandle_CUSTOM_INTERNAL_CALL_GetScriptInstance(System.IntPtr @playable)
+		public static object PlayableHandle_CUSTOM_INTERNAL_CALL_GetScriptInstance(System.IntPtr playable)
 		{
 			Int64 returnValueException = 0;
 			// The playable value is an IntPtr and is passed through unchanged. Unlike the object
@@ -547,7 +547,7 @@ namespace UnityEngineProxy
 			return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueHandle);
 		}
 
-		public static object @PlayableOutput_CUSTOM_GetInternalReferenceObject(System.IntPtr @output)
+		public static object PlayableOutput_CUSTOM_GetInternalReferenceObject(System.IntPtr output)
 		{
 			Int64 returnValueException = 0;
 			// The output pointer goes to native code as given. Any validation happens natively and
@@ -563,7 +563,7 @@ namespace UnityEngineProxy
 			return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueHandle);
 		}
 
-		public static object @PlayableOutput_CUSTOM_GetInternalUserData(System.IntPtr @output)
+		public static object PlayableOutput_CUSTOM_GetInternalUserData(System.IntPtr output)
 		{
 			Int64 returnValueException = 0;
 			// Same pass-through shape as the reference-object getter above, resolved as a single
@@ -579,7 +579,7 @@ namespace UnityEngineProxy
 			return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueHandle);
 		}
 
-		public static object @SceneManager_CUSTOM_INTERNAL_CALL_UnloadSceneAsyncInternal(System.IntPtr @scene)
+		public static object SceneManager_CUSTOM_INTERNAL_CALL_UnloadSceneAsyncInternal(System.IntPtr scene)
 		{
 			Int64 returnValueException = 0;
 			// The scene pointer is forwarded unchanged. The returned handle resolves to a single
@@ -595,7 +595,7 @@ namespace UnityEngineProxy
 			return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueHandle);
 		}
 
-		public static unsafe object @File_CUSTOM_ReadAllBytes(string @path)
+		public static unsafe object File_CUSTOM_ReadAllBytes(string path)
 		{
 			// The path stays pinned for the whole native read. A null path reaches native code as
 			// a zero pointer, so any error for it comes back through the exception handle and not
@@ -616,7 +616,7 @@ namespace UnityEngineProxy
 			}
 		}
 
-		public static unsafe object @Sampler_CUSTOM_GetSamplerInternal(string @name)
+		public static unsafe object Sampler_CUSTOM_GetSamplerInternal(string name)
 		{
 			// The name is pinned for the lookup only. A null name reaches native code as a zero
 			// pointer.
@@ -635,7 +635,7 @@ namespace UnityEngineProxy
 			}
 		}
 
-		public static unsafe object @CustomSampler_CUSTOM_CreateInternal(string @name)
+		public static unsafe object CustomSampler_CUSTOM_CreateInternal(string name)
 		{
 			// The name is pinned only until this block ends, so native code must not keep namePtr
 			// after the call returns. Anything it needs beyond the call has to be copied on its
@@ -655,7 +655,7 @@ namespace UnityEngineProxy
 			}
 		}
 
-		public static object @Transform_Get_Custom_PropParentInternal(object @self)
+		public static object Transform_Get_Custom_PropParentInternal(object self)
 		{
 			Int64 returnValueException = 0;
 			// The parent is a single object. A null self still reaches native code as a zero
@@ -671,7 +671,7 @@ namespace UnityEngineProxy
 			return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueHandle);
 		}
 
-		public static object @Transform_Get_Custom_PropRoot(object @self)
+		public static object Transform_Get_Custom_PropRoot(object self)
 		{
 			Int64 returnValueException = 0;
 			// The root is resolved as a single object, never as an array.
@@ -686,7 +686,7 @@ namespace UnityEngineProxy
 			return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueHandle);
 		}
 
-		public static object @RectTransform_Get_Custom_PropDrivenByObject(object @self)
+		public static object RectTransform_Get_Custom_PropDrivenByObject(object self)
 		{
 			Int64 returnValueException = 0;
 			// The driving object is resolved as a single object.
@@ -701,7 +701,7 @@ namespace UnityEngineProxy
 			return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueHandle);
 		}
 
-		public static object @ParticleSystem_MainModule_CUSTOM_GetCustomSimulationSpace(object @system)
+		public static object ParticleSystem_MainModule_CUSTOM_GetCustomSimulationSpace(object system)
 		{
 			Int64 returnValueException = 0;
 			// The parameter is named system but is still cast to UnityEngine.Object. A null value
@@ -717,7 +717,7 @@ namespace UnityEngineProxy
 			return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueHandle);
 		}
 
-		public static object @ParticleSystem_ShapeModule_CUSTOM_GetMesh(object @system)
+		public static object ParticleSystem_ShapeModule_CUSTOM_GetMesh(object system)
 		{
 			Int64 returnValueException = 0;
 			// The mesh comes back as a single object, so GCHandleToObject is used rather than the
@@ -733,7 +733,7 @@ namespace UnityEngineProxy
 			return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueHandle);
 		}
 
-		public static object @ParticleSystem_ShapeModule_CUSTOM_GetMeshRenderer(object @system)
+		public static object ParticleSystem_ShapeModule_CUSTOM_GetMeshRenderer(object system)
 		{
 			Int64 returnValueException = 0;
 			// The renderer is a single object, resolved with GCHandleToObject.
@@ -748,7 +748,7 @@ namespace UnityEngineProxy
 			return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueHandle);
 		}
 
-		public static object @ParticleSystem_ShapeModule_CUSTOM_GetSkinnedMeshRenderer(object @system)
+		public static object ParticleSystem_ShapeModule_CUSTOM_GetSkinnedMeshRenderer(object system)
 		{
 			Int64 returnValueException = 0;
 			// The renderer is a single object, resolved with GCHandleToObject.
@@ -763,7 +763,7 @@ namespace UnityEngineProxy
 			return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueHandle);
 		}
 
-		public static object @ParticleSystem_LightsModule_CUSTOM_GetLightPrefab(object @system)
+		public static object ParticleSystem_LightsModule_CUSTOM_GetLightPrefab(object system)
 		{
 			Int64 returnValueException = 0;
 			// The prefab is a single object, resolved with GCHandleToObject.
