@@ -4,7 +4,7 @@ using WinRTBridge;
 
 namespace UnityEngineProxy
 {
-    // from UnityEngine.AndroidJNIsafe.AndroidJNI
+    // from UnityEngine.AndroidJNI
     public static partial class InternalCalls
     {
         /// <summary>
@@ -159,7 +159,7 @@ namespace UnityEngineProxy
         }
     }
 
-    // from UnityEngine.Objectsafe.Object
+    // from UnityEngine.Object
     public static partial class InternalCalls
     {
         /// <summary>
@@ -185,7 +185,7 @@ namespace UnityEngineProxy
         }
     }
 
-    // from UnityEngine.AssetBundlesafe.AssetBundle
+    // from UnityEngine.AssetBundle
     public static partial class InternalCalls
     {
         /// <summary>
@@ -239,7 +239,7 @@ namespace UnityEngineProxy
         }
     }
 
-    // from UnityEngine.AssetBundleManifestsafe.AssetBundleManifest
+    // from UnityEngine.AssetBundleManifest
     public static partial class InternalCalls
     {
         /// <summary>
@@ -277,7 +277,7 @@ namespace UnityEngineProxy
         }
     }
 
-    // from UnityEngine.ScriptableObjectsafe.ScriptableObject
+    // from UnityEngine.ScriptableObject
     public static partial class InternalCalls
     {
         /// <summary>
@@ -308,7 +308,7 @@ namespace UnityEngineProxy
         }
     }
 
-    // from UnityEngine.Componentsafe.Component
+    // from UnityEngine.Component
     public static partial class InternalCalls
     {
         /// <summary>
@@ -345,7 +345,7 @@ namespace UnityEngineProxy
         }
     }
 
-    // from UnityEngine.BillboardAssetsafe.BillboardAsset
+    // from UnityEngine.BillboardAsset
     public static partial class InternalCalls
     {
         /// <summary>
@@ -414,7 +414,7 @@ namespace UnityEngineProxy
         }
     }
 
-    // from UnityEngine.Renderersafe.Renderer
+    // from UnityEngine.Renderer
     public static partial class InternalCalls
     {
         /// <summary>
@@ -533,7 +533,7 @@ namespace UnityEngineProxy
         }
     }
 
-    // from UnityEngine.BillboardRenderersafe.BillboardRenderer
+    // from UnityEngine.BillboardRenderer
     public static partial class InternalCalls
     {
         /// <summary>
@@ -553,7 +553,7 @@ namespace UnityEngineProxy
         }
     }
 
-    // from UnityEngine.Camerasafe.Camera
+    // from UnityEngine.Camera
     public static partial class InternalCalls
     {
         /// <summary>
@@ -654,7 +654,7 @@ namespace UnityEngineProxy
         }
     }
 
-    // from UnityEngine.GameObjectsafe.GameObject
+    // from UnityEngine.GameObject
     public static partial class InternalCalls
     {
         /// <summary>
@@ -740,7 +740,7 @@ namespace UnityEngineProxy
         }
     }
 
-    // from UnityEngine.MeshFiltersafe.MeshFilter
+    // from UnityEngine.MeshFilter
     public static partial class InternalCalls
     {
         /// <summary>
@@ -777,7 +777,7 @@ namespace UnityEngineProxy
         }
     }
 
-    // from UnityEngine.SkinnedMeshRenderersafe.SkinnedMeshRenderer
+    // from UnityEngine.SkinnedMeshRenderer
     public static partial class InternalCalls
     {
         /// <summary>
@@ -830,7 +830,7 @@ namespace UnityEngineProxy
         }
     }
 
-    // from UnityEngine.LensFlaresafe.LensFlare
+    // from UnityEngine.LensFlare
     public static partial class InternalCalls
     {
         /// <summary>
@@ -850,7 +850,7 @@ namespace UnityEngineProxy
         }
     }
 
-    // from UnityEngine.Projectorsafe.Projector
+    // from UnityEngine.Projector
     public static partial class InternalCalls
     {
         /// <summary>
@@ -870,7 +870,7 @@ namespace UnityEngineProxy
         }
     }
 
-    // from UnityEngine.Skyboxsafe.Skybox
+    // from UnityEngine.Skybox
     public static partial class InternalCalls
     {
         /// <summary>
@@ -890,7 +890,7 @@ namespace UnityEngineProxy
         }
     }
 
-    // from UnityEngine.TrailRenderersafe.TrailRenderer
+    // from UnityEngine.TrailRenderer
     public static partial class InternalCalls
     {
         /// <summary>
