@@ -693,7 +693,6 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static System.Object Application_CUSTOM_RequestUserAuthorization(Int32 mode)
 		{
-			// The error comes back through errorHandle, the result as the return value, objHandle.
 			Int64 errorHandle;
 			Int64 objHandle = PInvokeCalls.Application_CUSTOM_RequestUserAuthorization(
 				mode
